@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using std;
+
+// ReSharper disable once CheckNamespace
+namespace MiplWrapper
+{
+    public class ColorProfileData : IDisposable
+    {
+        public bool IsUseDefaultColorProfile = false;
+        public readonly SafeColorProfileHandle FileData;
+        public int FileDataLength = 0;
+
+        // ReSharper disable once InconsistentNaming
+        public void ReservedProfileInit() { }
+
+        /// <summary>
+        /// FileData is released only when disposing is true. A finalizer path leaves it to the
+        /// SafeHandle's own finalization.
+        /// </summary>
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ((IDisposable)FileData).Dispose();
+            }
+        }
+        
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
