@@ -801,7 +801,7 @@ internal partial class Module1
 
     internal static unsafe void FreeLmBuffer(msclr.interop.details.LmHandle* self)
     {
-        lje(*(sbyte**)self);
+        FreeMemory(*(sbyte**)self);
     }
 
     internal static unsafe msclr.interop.details.LmHandle* AllocateLmBuffer(msclr.interop.details.LmHandle* self, ulong _size)
@@ -1213,7 +1213,7 @@ internal partial class Module1
     {
         // Same pattern with a 48-byte object: ljz always runs, and delete runs only when bit 0 of
         // flags is set.
-        ljz(self);
+        DestroyColorProfile(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 48ul);
@@ -1282,44 +1282,44 @@ internal partial class Module1
 
     internal static unsafe std.ValueTypeA* ReadValueTypeAFromBytes(std.ValueTypeA* self, byte* buf, Exiv2.ByteOrder byteOrder)
     {
-        lls(self, buf, byteOrder);
+        ReadRational(self, buf, byteOrder);
         return self;
     }
 
     internal static unsafe std.ValueTypeB* ReadValueTypeBFromBytes(std.ValueTypeB* self, byte* buf, Exiv2.ByteOrder byteOrder)
     {
-        lma(self, buf, byteOrder);
+        ReadUnsignedRational(self, buf, byteOrder);
         return self;
     }
 
     internal static unsafe float ReadFloatFromBytes(byte* buf, Exiv2.ByteOrder byteOrder)
     {
-        return lme(buf, byteOrder);
+        return ReadFloat(buf, byteOrder);
     }
 
     internal static unsafe double ReadDoubleFromBytes(byte* buf, Exiv2.ByteOrder byteOrder)
     {
-        return llx(buf, byteOrder);
+        return ReadDouble(buf, byteOrder);
     }
 
     internal static unsafe int WriteValueTypeAToBytes(byte* buf, std.ValueTypeA t, Exiv2.ByteOrder byteOrder)
     {
-        return llq(buf, t, byteOrder);
+        return WriteRational(buf, t, byteOrder);
     }
 
     internal static unsafe int WriteValueTypeBToBytes(byte* buf, std.ValueTypeB t, Exiv2.ByteOrder byteOrder)
     {
-        return lmf(buf, t, byteOrder);
+        return WriteUnsignedRational(buf, t, byteOrder);
     }
 
     internal static unsafe int WriteFloatToBytes(byte* buf, float t, Exiv2.ByteOrder byteOrder)
     {
-        return lmh(buf, t, byteOrder);
+        return WriteFloat(buf, t, byteOrder);
     }
 
     internal static unsafe int WriteDoubleToBytes(byte* buf, double t, Exiv2.ByteOrder byteOrder)
     {
-        return lmd(buf, t, byteOrder);
+        return WriteDouble(buf, t, byteOrder);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1430,5 +1430,31 @@ internal partial class Module1
     internal static unsafe std.XmlList* XmlNodeHandleAsXmlListView(std.XmlNodeHandle* self)
     {
         return (std.XmlList*)self;
+    }
+
+    /// <summary>
+    /// A string for native code, in memory of its own; FreeMaxLimit frees it.
+    /// </summary>
+    internal static unsafe std.MaxLimit ToMaxLimit(string value)
+    {
+        std.MaxLimit result;
+        result.data = (sbyte*)Marshal.StringToHGlobalAnsi(value);
+        result.size = (ulong)value.Length;
+        return result;
+    }
+
+    internal static unsafe void FreeMaxLimit(std.MaxLimit* value)
+    {
+        Marshal.FreeHGlobal((IntPtr)value->data);
+    }
+
+    /// <summary>
+    /// Reads a string that native code made, then destroys it.
+    /// </summary>
+    internal static unsafe string FromMaxLimit(std.MaxLimit* value)
+    {
+        string result = new string(value->data, 0, (int)value->size);
+        DestroyMaxLimit(value);
+        return result;
     }
 }

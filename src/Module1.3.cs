@@ -488,7 +488,7 @@ internal partial class Module1
 
     static unsafe internal void* izy(global::mipl.ImageMetadata* self, uint _Flags)
     {
-        lkl(self);
+        DestroyImageMetadata(self);
         if ((_Flags & 1) != 0)
         {
             delete((void*)(self), 568);
@@ -552,7 +552,7 @@ internal partial class Module1
 
     static unsafe internal void* jbn(global::mipl.na* self, uint _Flags)
     {
-        lof(self);
+        DestroyNativeImage(self);
         if ((_Flags & 1) != 0)
         {
             delete((void*)(self), 40);
@@ -650,7 +650,7 @@ internal partial class Module1
         var _Ptr = *(global::mipl.rx**)(self);
         if (_Ptr != null)
         {
-            lje((void*)(_Ptr));
+            FreeMemory((void*)(_Ptr));
         }
     }
 
@@ -664,7 +664,7 @@ internal partial class Module1
             *(global::mipl.rx**)(self) = _Ptr;
             if (_Tmp != null)
             {
-                lje((void*)(_Tmp));
+                FreeMemory((void*)(_Tmp));
             }
         }
         return self;
@@ -680,7 +680,7 @@ internal partial class Module1
         var _Ptr = *(global::mipl.sb**)(self);
         if (_Ptr != null)
         {
-            lje((void*)(_Ptr));
+            FreeMemory((void*)(_Ptr));
         }
     }
 
@@ -694,7 +694,7 @@ internal partial class Module1
             *(global::mipl.sb**)(self) = _Ptr;
             if (_Tmp != null)
             {
-                lje((void*)(_Tmp));
+                FreeMemory((void*)(_Tmp));
             }
         }
         return self;
@@ -715,7 +715,7 @@ internal partial class Module1
         var _Ptr = *(global::mipl.rx**)(self);
         if (_Ptr != null)
         {
-            lje((void*)(_Ptr));
+            FreeMemory((void*)(_Ptr));
         }
     }
 
@@ -741,7 +741,7 @@ internal partial class Module1
         var _Ptr = *(global::mipl.sb**)(self);
         if (_Ptr != null)
         {
-            lje((void*)(_Ptr));
+            FreeMemory((void*)(_Ptr));
         }
     }
 
@@ -871,7 +871,7 @@ internal partial class Module1
         *(global::mipl.rx**)(self) = _Ptr;
         if (_Tmp != null)
         {
-            lje((void*)(_Tmp));
+            FreeMemory((void*)(_Tmp));
         }
     }
 
@@ -891,7 +891,7 @@ internal partial class Module1
         *(global::mipl.sb**)(self) = _Ptr;
         if (_Tmp != null)
         {
-            lje((void*)(_Tmp));
+            FreeMemory((void*)(_Tmp));
         }
     }
 
@@ -902,12 +902,12 @@ internal partial class Module1
 
     static unsafe internal void jfm(global::std.aii* self, global::mipl.rx* _Ptr)
     {
-        lje((void*)(_Ptr));
+        FreeMemory((void*)(_Ptr));
     }
 
     static unsafe internal void jfn(global::std.aik* self, global::mipl.sb* _Ptr)
     {
-        lje((void*)(_Ptr));
+        FreeMemory((void*)(_Ptr));
     }
 
     static unsafe internal void jfo(global::mipl.aif** _Left, global::mipl.aif** _Right)
@@ -934,10 +934,83 @@ internal partial class Module1
 
     static unsafe internal void* jfv(global::mipl.aif* self, uint _Flags)
     {
-        lpd(self);
+        DestroyTileGrid(self);
         if ((_Flags & 1) != 0)
         {
             delete((void*)(self), 40);
+        }
+        return self;
+    }
+
+    // The wrapper's handles each own one holder of a native pointer (16 bytes from @new); these
+    // scalar deleting destructors free what the holder points to, then the holder itself.
+    static unsafe internal void* hfz(global::std.IteratorPair* self, uint _Flags)
+    {
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
+        }
+        return self;
+    }
+
+    static unsafe internal void* hul(global::std.ColorProfileHolder* self, uint _Flags)
+    {
+        ClearColorProfileHolder(self);
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
+        }
+        return self;
+    }
+
+    static unsafe internal void* hyz(global::std.ms* self, uint _Flags)
+    {
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
+        }
+        return self;
+    }
+
+    static unsafe internal void* hza(global::std.ul* self, uint _Flags)
+    {
+        var _Ptr = (global::mipl.MaskImage*)jeo(self);
+        if (_Ptr != null)
+        {
+            ReleaseMaskImage(_Ptr);
+            delete((void*)(_Ptr), (ulong)sizeof(global::mipl.MaskImage));
+        }
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
+        }
+        return self;
+    }
+
+    static unsafe internal void* hzb(global::std.mz* self, uint _Flags)
+    {
+        var _Ptr = iww(self);
+        if (_Ptr != null)
+        {
+            jbn(_Ptr, 1u);
+        }
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
+        }
+        return self;
+    }
+
+    static unsafe internal void* kqh(global::std.NativeImage* self, uint _Flags)
+    {
+        var _Ptr = *(void**)(self);
+        if (_Ptr != null)
+        {
+            delete(_Ptr, 1);
+        }
+        if ((_Flags & 1) != 0)
+        {
+            delete((void*)(self), 16);
         }
         return self;
     }

@@ -17,6 +17,35 @@ internal partial class Module1
 	    lgx(value);
     }
 
+    /// <summary>
+    /// Keeps the lock object in CachedHandle through a GCHandle, so the object stays alive while
+    /// it is set.
+    /// </summary>
+    [DebuggerStepThrough]
+    [System.Security.SecurityCritical]
+    internal static unsafe void lgx(object value)
+    {
+	    CachedHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+    }
+
+    [DebuggerStepThrough]
+    [System.Security.SecurityCritical]
+    internal static unsafe object lgy()
+    {
+	    return CachedHandle == null ? null : GCHandle.FromIntPtr((IntPtr)CachedHandle).Target;
+    }
+
+    [DebuggerStepThrough]
+    [System.Security.SecurityCritical]
+    internal static unsafe void lgz()
+    {
+	    if (CachedHandle != null)
+	    {
+		    GCHandle.FromIntPtr((IntPtr)CachedHandle).Free();
+		    CachedHandle = null;
+	    }
+    }
+
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
     [return: MarshalAs(UnmanagedType.U1)]

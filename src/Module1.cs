@@ -77,6 +77,24 @@ internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]internal static delegate*<void>* __onexitbegin_app_domain;
     
     /// <summary>
+    /// The process-wide twins of the three _app_domain fields above: the same array rules apply.
+    /// </summary>
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static delegate*<void>* __onexitbegin_m;
+    
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static delegate*<void>* __onexitend_m;
+    
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static ulong __exit_list_size_m;
+    
+    /// <summary>
+    /// The largest width and height of the image that an erase or clone & stamp stroke works
+    /// from (MiplImageProcessor.PrepareErase, PrepareCloneAndStamp); a larger one is fitted into
+    /// them.
+    /// </summary>
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int gby = 16384;
+    
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int gcy = 16384;
+    
+    /// <summary>
     /// DecodePointer reverses EncodePointer with a secret held by the current process, so a value
     /// encoded in another process decodes to garbage. EncodePointer(null) gives a non-null value,
     /// so test for null after decoding, not before. The reliability contract lets this run inside a
@@ -108,17 +126,17 @@ internal unsafe partial class Module1 {
     /// or length check.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe _Cvtvec* CreateCollateFacet(std._Locinfo* param0, _Cvtvec* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ushort* GetDecimalPoint(std._Locinfo* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ushort* GetThousandsSeparator(std._Locinfo* param0);
     
@@ -128,7 +146,7 @@ internal unsafe partial class Module1 {
     /// 4 bytes and would not line up.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetLocaleId(std.locale.id* param0);
     
@@ -139,54 +157,54 @@ internal unsafe partial class Module1 {
     /// reason.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsCodecvtAlwaysNoconv(std.codecvt_base* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsStreamSynced(std.ios_base* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gf* CopyStreamState(std.gi* param0, std.gf* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* SeekStream(std.gi* param0, long param1, int param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* WriteStreamBuffer(std.gi* param0, sbyte* param1, long param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void FlushStreamBuffer(std.gi* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long ReadStreamBuffer(std.ge* param0, sbyte* param1, long param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long PeekStreamBuffer(std.ge* param0, sbyte* param1, long param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ClearStreamError(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ResetStreamPosition(std.gj* param0);
     
@@ -198,7 +216,7 @@ internal unsafe partial class Module1 {
     /// calls so a sequence split between buffers is joined.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ConvertCodecvtIn(std.FrHandle* param0, _Mbstatet* param1, sbyte* param2, sbyte* param3, sbyte** param4, sbyte* param5, sbyte* param6, sbyte** param7);
     
@@ -207,72 +225,72 @@ internal unsafe partial class Module1 {
     /// result means nothing was converted and the source bytes can be used as they are.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ConvertCodecvtOut(std.FrHandle* param0, _Mbstatet* param1, sbyte* param2, sbyte* param3, sbyte** param4, sbyte* param5, sbyte* param6, sbyte** param7);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long GetStreamAvailable(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamCurrentPointer(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetStreamMode(std.ge* param0, int param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long GetStreamCount(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamBegin(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamEnd(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamNext(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetStreamNext(std.ge* param0, int param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamLimit(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamMarker(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamReserve(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamCapacity(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetStreamFlag(std.gj* param0, int param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2);
     
@@ -282,47 +300,47 @@ internal unsafe partial class Module1 {
     /// without shift states, it reports noconv and writes nothing.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ConvertMultiByteOut(std.FrHandle* param0, _Mbstatet* param1, sbyte* param2, sbyte* param3, sbyte** param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* WriteStreamFormatted(std.gi* param0, std.ge* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2, int param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void GetStreamFormatState(std.ge* param0, sbyte** param1, sbyte** param2, int* param3, sbyte** param4, sbyte** param5, int* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ReleaseStreamFormatState(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void InitStreamRange(std.ge* param0, sbyte* param1, sbyte* param2, sbyte* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gj* AdvanceStreamIterator(std.gj* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.locale* ImbueStreamLocale(std.ge* param0, std.locale* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ge* GetStreamLocale(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong InstallLocaleFacet(std.locale.facet** param0, std.locale* param1);
     
@@ -332,7 +350,7 @@ internal unsafe partial class Module1 {
     /// sequence that uses them.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int _get_stream_buffer_pointers(_iobuf* param0, sbyte*** param1, sbyte*** param2, int** param3);
     
@@ -341,7 +359,7 @@ internal unsafe partial class Module1 {
     /// nothing after it runs.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void _invalid_parameter_noinfo_noreturn();
     
@@ -351,7 +369,7 @@ internal unsafe partial class Module1 {
     /// success and nonzero on failure, with the reason in errno, not the Win32 last error.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int _fseeki64(_iobuf* param0, long param1, int param2);
     
@@ -361,7 +379,7 @@ internal unsafe partial class Module1 {
     /// below param2 means end of file or a read error.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong fread(void* param0, ulong param1, ulong param2, _iobuf* param3);
     
@@ -370,7 +388,7 @@ internal unsafe partial class Module1 {
     /// compute with. A successful call returns 0 and clears the end-of-file indicator.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fsetpos(_iobuf* param0, long* param1);
     
@@ -379,12 +397,12 @@ internal unsafe partial class Module1 {
     /// EOF, and a failed push also returns EOF. A successful push clears the end-of-file indicator.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ungetc(int param0, _iobuf* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern int __CxxQueryExceptionSize();
     
@@ -394,7 +412,7 @@ internal unsafe partial class Module1 {
     /// SEHException.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void _CxxThrowException(void* param0, _s__ThrowInfo* param1);
     
@@ -405,7 +423,7 @@ internal unsafe partial class Module1 {
     /// was refused.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int setvbuf(_iobuf* param0, sbyte* param1, int param2, ulong param3);
     
@@ -414,22 +432,22 @@ internal unsafe partial class Module1 {
     /// returns 0 on success and nonzero with errno set on failure.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fgetpos(_iobuf* param0, long* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __CxxDetectRethrow(void* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __CxxUnregisterExceptionObject(void* param0, int param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __CxxExceptionFilter(void* param0, void* param1, int param2, void* param3);
     
@@ -438,7 +456,7 @@ internal unsafe partial class Module1 {
     /// output has no end-of-file case. Data can stay in the stream buffer until fflush or fclose.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong fwrite(void* param0, ulong param1, ulong param2, _iobuf* param3);
     
@@ -447,7 +465,7 @@ internal unsafe partial class Module1 {
     /// threads. Balance it with _unlock_file on the same thread.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void _lock_file(_iobuf* param0);
     
@@ -456,7 +474,7 @@ internal unsafe partial class Module1 {
     /// it waits.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void _unlock_file(_iobuf* param0);
     
@@ -465,7 +483,7 @@ internal unsafe partial class Module1 {
     /// object, and it stays allocated until every copy has been destroyed.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __ExceptionPtrDestroy(void* param0);
     
@@ -476,6 +494,7 @@ internal unsafe partial class Module1 {
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="operator_delete", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern unsafe void delete(void* param0, ulong param1);
     
     /// <summary>
@@ -483,7 +502,7 @@ internal unsafe partial class Module1 {
     /// check turns a 0xFF byte into -1, which cannot be told apart from end of file.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fgetc(_iobuf* param0);
     
@@ -491,32 +510,32 @@ internal unsafe partial class Module1 {
     /// Each copy made here is later released once with __std_exception_destroy.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __std_exception_copy(__std_exception_data* param0, __std_exception_data* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ThrowLengthError(sbyte* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe _iobuf* OpenFile(char* param0, int param1, int param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ThrowOutOfRange(sbyte* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void ThrowBadAlloc();
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.locale._Locimp* GetGlobalLocale();
     
@@ -525,7 +544,7 @@ internal unsafe partial class Module1 {
     /// ReleaseLockit on the same object; otherwise other threads waiting on that kind stall.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std._Lockit* AcquireLockit(std._Lockit* param0, int param1);
     
@@ -533,7 +552,7 @@ internal unsafe partial class Module1 {
     /// This releases what AcquireLockit took. Call it once per acquire, on the same object.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ReleaseLockit(std._Lockit* param0);
     
@@ -542,7 +561,7 @@ internal unsafe partial class Module1 {
     /// __ExceptionPtrDestroy.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __ExceptionPtrCopy(void* param0, void* param1);
     
@@ -551,7 +570,7 @@ internal unsafe partial class Module1 {
     /// a flush or close failure, but the stream is gone either way.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fclose(_iobuf* param0);
     
@@ -562,6 +581,7 @@ internal unsafe partial class Module1 {
     /// </summary>
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="operator_new", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern unsafe void* @new(ulong param0);
     
     /// <summary>
@@ -569,12 +589,12 @@ internal unsafe partial class Module1 {
     /// more work than flushing one.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fflush(_iobuf* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __CxxRegisterExceptionObject(void* param0, void* param1);
     
@@ -583,7 +603,7 @@ internal unsafe partial class Module1 {
     /// example, shifting 10 bytes forward by 2 within one buffer keeps every byte intact.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* memmove(void* param0, void* param1, ulong param2);
     
@@ -592,7 +612,7 @@ internal unsafe partial class Module1 {
     /// block through the same runtime's free, not through delete.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* calloc(ulong param0, ulong param1);
     
@@ -601,7 +621,7 @@ internal unsafe partial class Module1 {
     /// Writing 0xFF returns 255, not -1.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int fputc(int param0, _iobuf* param1);
     
@@ -611,7 +631,7 @@ internal unsafe partial class Module1 {
     /// with the same state.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int _Mbrtowc(char* param0, sbyte* param1, ulong param2, _Mbstatet* param3, _Cvtvec* param4);
     
@@ -623,18 +643,18 @@ internal unsafe partial class Module1 {
     /// This is the counterpart to __std_exception_copy. Call it once for each copy.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void __std_exception_destroy(__std_exception_data* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsExceptionPtrNull(std.SizeLimit* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void AddLocaleFacet(std.locale._Locimp* param0, std.locale.facet* param1, ulong param2);
     
@@ -645,7 +665,7 @@ internal unsafe partial class Module1 {
     /// present.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ConvertUtf8In(std.ej* param0, _Mbstatet* param1, sbyte* param2, sbyte* param3, sbyte** param4, char* param5, char* param6, char** param7);
     
@@ -655,22 +675,22 @@ internal unsafe partial class Module1 {
     /// bytes.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ConvertUtf8Out(std.ej* param0, _Mbstatet* param1, char* param2, char* param3, char** param4, sbyte* param5, sbyte* param6, sbyte** param7);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ej* CreateCodecvt(std.ej* param0, ulong param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyCodecvt(std.ej* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.fu* CreateNativeException(std.fu* param0, sbyte* param1);
     
@@ -681,7 +701,7 @@ internal unsafe partial class Module1 {
     /// error that SetLastError saves.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WideCharToMultiByte(uint param0, uint param1, char* param2, int param3, sbyte* param4, int param5, sbyte* param6, int* param7);
     
@@ -690,12 +710,12 @@ internal unsafe partial class Module1 {
     internal static extern unsafe void* AllocateExceptionBuffer(ulong param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.locale._Locimp* InitLocale([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.locale._Locimp* CopyLocaleImpl(std.locale._Locimp* param0);
     
@@ -708,88 +728,88 @@ internal unsafe partial class Module1 {
     /// and keeps alive while the returned pointer is in use.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* CreateRect(mipl.lv* param0, int param1, int param2, int param3, int param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.OpaqueIdentifier* CreateIdentifier(mipl.OpaqueIdentifier* param0, int param1, int param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* CreateNativeLayer(mipl.NativeLayer* param0, int param1, int param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool AreLimitsEqual(std.MaxLimit* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyMaxLimit(std.MaxLimit* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.TreeHeader* CreateTreeHeader(std.TreeHeader* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyBlob(mipl.Blob* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ge* GetStreamBuffer(std.gj* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ReadNextChar(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int PeekNextChar(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyColorProfile(mipl.ColorProfile* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.Blob* CreateBlob(mipl.Blob* param0, void* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetBlobSize(mipl.Blob* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ColorProfile* CreateColorProfile(mipl.ColorProfile* param0, mipl.Blob* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.Blob* GetColorProfileData(mipl.ColorProfile* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* CopyColorProfileHolder(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsStreamGood(std.ios_base* param0);
@@ -799,7 +819,7 @@ internal unsafe partial class Module1 {
     /// sets eofbit and failbit together, so test this before treating end of file as success.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsStreamFailed(std.ios_base* param0);
@@ -809,13 +829,13 @@ internal unsafe partial class Module1 {
     /// mean the previous value is bad.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsStreamAtEnd(std.ios_base* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetStreamFlags(std.ios_base* param0);
     
@@ -823,7 +843,7 @@ internal unsafe partial class Module1 {
     /// The getter's result has the same 64-bit streamsize width as the setter below.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long StreamPrecision(std.ios_base* param0);
     
@@ -832,22 +852,22 @@ internal unsafe partial class Module1 {
     /// fresh stream starts at 6.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long StreamPrecision(std.ios_base* param0, long param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.CropDescription* CreateCropDescription(mipl.CropDescription* param0, float param1, mipl.lv param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyImageMetadata(mipl.ImageMetadata* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.TypeId GetValueTypeId(Exiv2.Value* param0);
     
@@ -856,27 +876,27 @@ internal unsafe partial class Module1 {
     /// datum and must not be dereferenced. With no entries, begin and end are equal at once.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ExifIterator* GetExifBegin(Exiv2.ExifData* param0, std.ExifIterator* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ExifIterator* GetExifEnd(Exiv2.ExifData* param0, std.ExifIterator* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageMetadata* CopyImageMetadata(mipl.ImageMetadata* param0, mipl.ImageMetadata* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.ExifData* CopyExifData(Exiv2.ExifData* param0, Exiv2.ExifData* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyExifData(Exiv2.ExifData* param0);
     
@@ -885,17 +905,17 @@ internal unsafe partial class Module1 {
     /// before multiplying them, so a product past 2,147,483,647 does not overflow.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetBufferSize(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetBufferWidth(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetBufferHeight(mipl.us* param0);
     
@@ -904,122 +924,122 @@ internal unsafe partial class Module1 {
     /// reported for the same buffer.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float* GetBufferData(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetImageColorProfile(mipl.na* param0, std.ColorProfileHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetImageSize(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetImageWidth(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetImageHeight(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.PackedBlock* GetImageBlock(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyStream(std.gh* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetStreamArea(std.ge* param0, sbyte* param1, sbyte* param2, sbyte* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte GetStreamFill(std.gj* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* CreateStringStream(std.gh* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyStreamBase(std.gh* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetStreamArea(std.ge* param0, sbyte* param1, sbyte* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte* GetStreamPosition(std.ge* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* GetStreamOwner(std.gj* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int PutStreamChar(std.ge* param0, sbyte param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* WriteNumber(std.gh* param0, double param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* WriteNumber(std.gh* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* ReadNumber(std.gi* param0, double* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* ReadNumber(std.gi* param0, float* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe long WriteStreamChars(std.ge* param0, sbyte* param1, long param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.Value* CopyValue(Exiv2.Value* param0, Exiv2.Value* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* InitStringStream(std.gh* param0, std.ge* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2, int param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.yx* CreateStreamPosition(std.yx* param0, long param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern bool IsUncaughtException();
@@ -1029,7 +1049,7 @@ internal unsafe partial class Module1 {
     /// may not reach the file.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void abort();
     
@@ -1039,7 +1059,7 @@ internal unsafe partial class Module1 {
     /// written big-endian reads as 65536 little-endian.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WriteRational(byte* param0, std.ValueTypeA param1, Exiv2.ByteOrder param2);
     
@@ -1048,7 +1068,7 @@ internal unsafe partial class Module1 {
     /// unsignedShort and 8 for unsignedRational. A buffer for n components needs n times this.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern int GetTypeSize(Exiv2.TypeId param0);
     
@@ -1057,12 +1077,12 @@ internal unsafe partial class Module1 {
     /// past its end.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ValueTypeA* ReadRational(std.ValueTypeA* param0, byte* param1, Exiv2.ByteOrder param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.Exifdatum* CopyExifdatum(Exiv2.Exifdatum* param0, Exiv2.Exifdatum* param1);
     
@@ -1071,7 +1091,7 @@ internal unsafe partial class Module1 {
     /// buffer the reference came from no longer owns it.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.DataBuf* CreateDataBuf(Exiv2.DataBuf* param0, Exiv2.DataBufRef* param1);
     
@@ -1079,12 +1099,12 @@ internal unsafe partial class Module1 {
     /// The length is a 32-bit int, so a buffer of 2,147,483,648 bytes or more cannot be described.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.DataBuf* CreateDataBuf(Exiv2.DataBuf* param0, byte* param1, int param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyDataBuf(Exiv2.DataBuf* param0);
     
@@ -1093,7 +1113,7 @@ internal unsafe partial class Module1 {
     /// owns it.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe Exiv2.DataBufRef* ReleaseDataBuf(Exiv2.DataBuf* param0, Exiv2.DataBufRef* param1);
     
@@ -1101,32 +1121,32 @@ internal unsafe partial class Module1 {
     /// No length is passed, so 8 bytes have to be readable at param0.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe double ReadDouble(byte* param0, Exiv2.ByteOrder param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyValue(Exiv2.Value* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.MaxLimit* ValueToString(Exiv2.Value* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ValueTypeB* ReadUnsignedRational(std.ValueTypeB* param0, byte* param1, Exiv2.ByteOrder param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* ReadRationalFromStream(std.gi* param0, std.ValueTypeA* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gi* ReadRationalFromStream(std.gi* param0, std.ValueTypeB* param1);
     
@@ -1135,7 +1155,7 @@ internal unsafe partial class Module1 {
     /// not read back exactly, and a negative value has no unsigned ratio.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ValueTypeB* FloatToUnsignedRational(std.ValueTypeB* param0, float param1);
     
@@ -1143,7 +1163,7 @@ internal unsafe partial class Module1 {
     /// This returns the bytes written, 8 for a double, and param0 has to have room for them.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WriteDouble(byte* param0, double param1, Exiv2.ByteOrder param2);
     
@@ -1151,7 +1171,7 @@ internal unsafe partial class Module1 {
     /// No length is passed, so 4 bytes have to be readable at param0.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float ReadFloat(byte* param0, Exiv2.ByteOrder param1);
     
@@ -1160,17 +1180,17 @@ internal unsafe partial class Module1 {
     /// ByteOrder, or each 32-bit field comes back swapped.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WriteUnsignedRational(byte* param0, std.ValueTypeB param1, Exiv2.ByteOrder param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* WriteRationalToStream(std.gh* param0, std.ValueTypeA* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* WriteRationalToStream(std.gh* param0, std.ValueTypeB* param1);
     
@@ -1178,78 +1198,78 @@ internal unsafe partial class Module1 {
     /// This returns the bytes written, 4 for a float, and param0 has to have room for them.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int WriteFloat(byte* param0, float param1, Exiv2.ByteOrder param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageReader* CreateImageReader();
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mm* CreateSourcePointer(std.mm* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.wq* CreateStringPointer(std.wq* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* ParseNativeLayer(mipl.NativeLayer* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int ParseInteger(std.MaxLimit* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="CreateMaskImageOfSize", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.MaskImage* CreateMaskImage(mipl.MaskImage* param0, mipl.NativeLayer param1, float param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ReleaseMaskImage(mipl.MaskImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool AreColorProfilesEqual(mipl.ColorProfile* param0, mipl.ColorProfile* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* ResetColorProfileHolder(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetRectSize(mipl.lv* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.abl* CreatePoint(mipl.abl* param0, mipl.abl* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.abl* CreatePoint(mipl.abl* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.abl* CreatePoint(mipl.abl* param0, float param1, float param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.OpaqueIdentifier* CreateIdentifier(mipl.OpaqueIdentifier* param0, mipl.OpaqueIdentifier* param1);
     
@@ -1258,17 +1278,17 @@ internal unsafe partial class Module1 {
     /// for 2.5, so the two cannot be swapped without changing results.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float roundf(float param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ResetTransform(mipl.AffineTransform* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsIdentityTransform(mipl.AffineTransform* param0);
@@ -1279,127 +1299,127 @@ internal unsafe partial class Module1 {
     /// (10,1); moving first and then rotating lands at (0,11).
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void TranslateTransform(mipl.AffineTransform* param0, float param1, float param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ScaleTransform(mipl.AffineTransform* param0, float param1, float param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void RotateTransform(mipl.AffineTransform* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.abl* TransformPoint(mipl.AffineTransform* param0, mipl.abl* param1, mipl.abl* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageMetadata* CopyImageMetadata(mipl.ImageMetadata* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void* __RTDynamicCast(void* param0, int param1, void* param2, void* param3, int param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageSource* CreateImageSource(mipl.ImageSource* param0, std.mz* param1, std.mm* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.Image* CreateImage(mipl.Image* param0, std.qn* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* RenderImage(mipl.Image* param0, std.mz* param1, mipl.NativeLayer param2, mipl.lv param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetBrushSize(mipl.BaseBrushController* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetBrushMode(mipl.BaseBrushController* param0, mipl.BrushMode param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.CloneAndStampController* CreateCloneController(mipl.CloneAndStampController* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* RenderClone(mipl.CloneAndStampController* param0, std.ur* param1, mipl.aam param2, mipl.NativeLayer param3, mipl.lv param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* GetCloneResult(mipl.CloneAndStampController* param0, std.ur* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetCloneSource(mipl.CloneAndStampController* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.OpaqueIdentifier* GetCloneSourceId(mipl.CloneAndStampController* param0, mipl.OpaqueIdentifier* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetCloneSourceId(mipl.CloneAndStampController* param0, mipl.OpaqueIdentifier* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.OpaqueIdentifier* GetCloneTargetId(mipl.CloneAndStampController* param0, mipl.OpaqueIdentifier* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetCloneTargetId(mipl.CloneAndStampController* param0, mipl.OpaqueIdentifier* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ApplyCloneBrush(mipl.CloneAndStampController* param0, mipl.abl* param1, mipl.BrushSetting param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void EndCloneStroke(mipl.CloneAndStampController* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetCloneStrokes(mipl.CloneAndStampController* param0, std.uq* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetCloneSourceRect(mipl.CloneAndStampController* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetCloneTargetRect(mipl.CloneAndStampController* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ms* GetLayerImage(mipl.ImageLayer* param0, std.ms* param1);
     
@@ -1408,7 +1428,7 @@ internal unsafe partial class Module1 {
     /// that terminator.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsSupportedFile(char* param0);
@@ -1418,13 +1438,13 @@ internal unsafe partial class Module1 {
     /// string pinned with fixed.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsRawFile(char* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void ReleaseLayerHandle();
     
@@ -1434,12 +1454,12 @@ internal unsafe partial class Module1 {
     /// no defined effect.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern uint CreatePixelBuffer(mipl.PixelBufferObjectType param0, ulong param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void UploadPixelBuffer(uint param0, void* param1, ulong param2);
     
@@ -1448,7 +1468,7 @@ internal unsafe partial class Module1 {
     /// repeated delete harmless.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void DeletePixelBuffer(uint param0);
     
@@ -1457,124 +1477,124 @@ internal unsafe partial class Module1 {
     /// the call, so its memory has to stay pinned until the call returns.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe uint CreateTexture(uint param0, uint param1, void* param2, mipl.TextureFormat param3, mipl.TextureFilter param4, mipl.TextureFilter param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="UpdateTextureFromPixelBuffer", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void UpdateTexture(uint param0, uint param1, uint param2, uint param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="UpdateTextureRegion", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void UpdateTexture(uint param0, mipl.TextureFormat param1, uint param2, uint param3, uint param4, uint param5, void* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void SetTextureFilter(uint param0, mipl.TextureFilter param1, mipl.TextureFilter param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool DrawTexture(uint param0, float param1, float param2, float param3, float param4, mipl.GLImageOrientation* param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool DrawTextureWithMask(uint param0, uint param1, float param2, float param3, float param4, float param5, float param6, mipl.GLImageOrientation* param7);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetNativeImageSize(mipl.na* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.na* CreateNativeImage(mipl.na* param0, mipl.NativeLayer param1, std.ColorProfileHolder* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyNativeImage(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.BrushController* CreateBrushController(mipl.BrushController* param0, std.wj* param1, mipl.NativeLayer param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyBrushController(mipl.BrushController* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void BeginBrushStroke(mipl.BrushController* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void EndBrushStroke(mipl.BrushController* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ApplyBrush(mipl.BrushController* param0, mipl.abl* param1, float param2, float param3, float param4, float param5, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param6, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param7);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ApplyBrushLine(mipl.BrushController* param0, float param1, mipl.abl* param2, float param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetMaskSetting(mipl.BrushController* param0, mipl.MaskSetting param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ClearBrushMask(mipl.BrushController* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetTileWidth(mipl.aie* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetTileHeight(mipl.aie* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.rx* GetTileData(mipl.aie* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetTileGridSize(mipl.aif* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetTileGridWidth(mipl.aif* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetTileGridHeight(mipl.aif* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.sb* GetTileGridData(mipl.aif* param0);
     
@@ -1583,17 +1603,17 @@ internal unsafe partial class Module1 {
     /// straight after another.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetBufferStride(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetBufferDimensions(mipl.us* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetImageStride(mipl.na* param0);
     
@@ -1602,82 +1622,82 @@ internal unsafe partial class Module1 {
     /// 2,147,483,647 cannot be represented.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetLayerArea(mipl.NativeLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.PackedBlock* GetImageBlockData(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.sb* CreateTile(mipl.sb* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.PackedBlock* ScalePackedBlock(mipl.PackedBlock* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.aif* CreateTileGrid(mipl.aif* param0, mipl.NativeLayer param1, std.ColorProfileHolder* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyTileGrid(mipl.aif* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetTileGridData(mipl.aif* param0, std.uk* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ClearTileGrid(mipl.aif* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetImageData(mipl.na* param0, std.ur* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ClearImage(mipl.na* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* ClearColorProfileHolder(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* InitColorProfileHolder(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.gh* WriteChar(std.gh* param0, sbyte param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe sbyte WidenChar(std.gj* param0, sbyte param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.AdjustmentLayer* CreateAdjustmentLayer(mipl.AdjustmentLayer* param0, ulong param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void AddEffect(mipl.AdjustmentLayer* param0, std.akc* param1);
     
@@ -1686,280 +1706,280 @@ internal unsafe partial class Module1 {
     /// reject negative values before converting. Check the bool result.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool InsertEffect(mipl.AdjustmentLayer* param0, std.akc* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool RemoveEffect(mipl.AdjustmentLayer* param0, std.akc* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.BlendModeType GetBlendMode(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetBlendMode(mipl.BaseLayer* param0, mipl.BlendModeType param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.wk* GetLayerMask(mipl.BaseLayer* param0, std.wk* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.uq* GetLayerStrokes(mipl.BaseLayer* param0, std.uq* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.uq* GetLayerRedoStrokes(mipl.BaseLayer* param0, std.uq* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool HasLayerMask(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerMask(mipl.BaseLayer* param0, std.wk* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void CreateLayerMask(mipl.BaseLayer* param0, mipl.NativeLayer param1, float param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void RemoveLayerMask(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsLayerVisible(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsMaskInverted(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerVisible(mipl.BaseLayer* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetLayerId(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetLayerOpacity(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerOpacity(mipl.BaseLayer* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetLayerBounds(mipl.BaseLayer* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetMaskOpacity(mipl.BaseLayer* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetMaskOpacity(mipl.BaseLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ClearMask(mipl.MaskImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void InvertMask(mipl.MaskImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void FillMask(mipl.MaskImage* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ResetMask(mipl.MaskImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.MaxLimit* GetParameterName(mipl.Parameter* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetParameterValue(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetParameterMinimum(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetParameterMaximum(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetParameterDefault(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsParameterBoolean(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.Parameter* CopyParameter(mipl.Parameter* param0, mipl.Parameter* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyParameter(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.EffectFactory* CopyEffectFactory(mipl.EffectFactory* param0, mipl.EffectFactory* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyEffectFactory(mipl.EffectFactory* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __std_type_info_compare(__std_type_info_data* param0, __std_type_info_data* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.EffectFactory* CreateEffectFactory();
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.akc* CreateEffect(mipl.EffectFactory* param0, std.akc* param1, std.MaxLimit* param2, std.wl* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool SetParameterValue(mipl.Parameter* param0, float param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe boost.vm* GetParameterVariant(mipl.Parameter* param0, boost.vm* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool SetParameterVariant(mipl.Parameter* param0, boost.vm* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.MaxLimit* GetEffectName(mipl.Effect* param0, std.MaxLimit* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetEffectParameters(mipl.Effect* param0, std.wp* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.wp* GetEffectParameters(mipl.Effect* param0, std.wp* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.aoo* GetEffectNames(mipl.EffectFactory* param0, std.aoo* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.HDRSettings* CreateHdrSettings(mipl.HDRSettings* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.aqe* MergeHdr(std.aqe* param0, std.aoo* param1, mipl.HDRSettings* param2, mipl.NativeLayer param3, std.agp* param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.aqd* CreateHdrSources(std.aqd* param0, std.aoo* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetBaseImageBounds(mipl.BaseImage* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetBaseImageSize(mipl.BaseImage* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetBaseImageWidth(mipl.BaseImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetBaseImageHeight(mipl.BaseImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mm* GetBaseImageSource(mipl.BaseImage* param0, std.mm* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetBaseImageColorProfile(mipl.BaseImage* param0, std.ColorProfileHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageLoadState GetImageLoadState(mipl.BaseImage* param0);
     
@@ -1968,27 +1988,27 @@ internal unsafe partial class Module1 {
     /// addresses of two locals.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ComputeFitScale(float param0, float param1, float param2, float param3, float param4, float* param5, float* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void GetImageBytes(mipl.na* param0, std.ByteRange* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void CreateImageFromBytes(std.ByteRange* param0, std.ur* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ComputeImageOffset(std.mz* param0, std.mm* param1, mipl.OpaqueIdentifier* param2, float* param3, float* param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageDetection* CreateImageDetection(mipl.Image* param0);
     
@@ -1996,89 +2016,89 @@ internal unsafe partial class Module1 {
     /// Check the returned flag before using the two floats written through the pointers.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool ParseCoordinates(float* param0, float* param1, std.MaxLimit* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool RunImageDetection(mipl.ImageDetection* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void GetImageScale(std.ms* param0, float* param1, float* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageLayer* CreateImageLayer(mipl.ImageLayer* param0, std.ms* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetLayerSource(mipl.ImageLayer* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetDefaultColorProfile(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetWorkingColorProfile(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetDisplayColorProfile(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetOutputColorProfile(std.ColorProfileHolder* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetNativeImageBounds(mipl.na* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.wk* CreateMaskFromSource(std.wk* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* CropNativeImage(mipl.na* param0, std.ur* param1, mipl.lv param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* ResizeNativeImage(mipl.na* param0, std.ur* param1, mipl.NativeLayer param2, mipl.lv* param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* ScaleNativeImage(mipl.na* param0, std.ur* param1, mipl.NativeLayer param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageHistogram* CreateHistogram(mipl.ImageHistogram* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyHistogram(mipl.ImageHistogram* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ComputeHistogram(mipl.ImageHistogram* param0, std.mz* param1);
     
@@ -2087,22 +2107,22 @@ internal unsafe partial class Module1 {
     /// arguments, so the memory has to cover all of it.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ComputeHistogram(mipl.ImageHistogram* param0, byte* param1, mipl.NativeLayer* param2, int param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.uk* GetHistogram(mipl.ImageHistogram* param0, std.uk* param1, mipl.HistogramTypeEnum param2, mipl.NativeLayer param3, std.aun* param4, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ms* GetHistogram(mipl.ImageHistogram* param0, std.ms* param1, mipl.HistogramTypeEnum param2, mipl.NativeLayer param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool AreLayersEqual(mipl.NativeLayer* param0, mipl.NativeLayer* param1);
@@ -2112,56 +2132,56 @@ internal unsafe partial class Module1 {
     /// 0.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern double round(double param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageTransformSettings* GetTransformSettings(mipl.BaseLayer* param0, mipl.ImageTransformSettings* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsLayerLoaded(mipl.ImageLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.CropDescription* CreateCropDescription(mipl.CropDescription* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float GetCropAngle(mipl.CropDescription* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetCropRect(mipl.CropDescription* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool AreCropsEqual(mipl.CropDescription* param0, mipl.CropDescription* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool AreCropsDifferent(mipl.CropDescription* param0, mipl.CropDescription* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool CanUndo(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool CanRedo(mipl.ImageProcessor* param0);
@@ -2171,32 +2191,32 @@ internal unsafe partial class Module1 {
     /// comparing them, since a count above 2,147,483,647 does not fit an int.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetActiveLayerIndex(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetActiveLayerIndex(mipl.ImageProcessor* param0, int param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe float* GetBufferDataPointer(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.aam* CreateRectF(mipl.aam* param0, float param1, float param2, float param3, float param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* CreateNativeLayer(mipl.NativeLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.acn* GetEffects(mipl.AdjustmentLayer* param0, std.acn* param1);
     
@@ -2205,7 +2225,7 @@ internal unsafe partial class Module1 {
     /// into it.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.akc* GetEffectAt(mipl.AdjustmentLayer* param0, std.akc* param1, ulong param2);
     
@@ -2214,37 +2234,37 @@ internal unsafe partial class Module1 {
     /// working out the last position.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetEffectCount(mipl.AdjustmentLayer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerEnabled(mipl.BaseLayer* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetMaskInverted(mipl.BaseLayer* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerId(mipl.BaseLayer* param0, ulong param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.axo* CropBuffer(mipl.us* param0, std.axo* param1, mipl.lv param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.AffineTransform* GetCropTransform(mipl.CropDescription* param0, mipl.AffineTransform* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void CopyTransform(mipl.AffineTransform* param0, mipl.AffineTransform* param1);
     
@@ -2253,32 +2273,32 @@ internal unsafe partial class Module1 {
     /// rotation and translation are mixed.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void MultiplyTransform(mipl.AffineTransform* param0, mipl.AffineTransform* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageProcessor* CreateImageProcessor(mipl.ImageProcessor* param0, mipl.ImageProcessor* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageProcessor* CreateImageProcessor(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyImageProcessor(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.axk* AddLayer(mipl.ImageProcessor* param0, std.axk* param1, std.axj* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetLayerIndex(mipl.ImageProcessor* param0, std.axj* param1);
     
@@ -2286,12 +2306,12 @@ internal unsafe partial class Module1 {
     /// The position is unsigned 64-bit; convert from int only after checking for negatives.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void InsertLayer(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void RemoveLayer(mipl.ImageProcessor* param0, std.wj* param1);
     
@@ -2300,7 +2320,7 @@ internal unsafe partial class Module1 {
     /// 18446744073709551615.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void MoveLayer(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
     
@@ -2308,57 +2328,57 @@ internal unsafe partial class Module1 {
     /// Valid positions run from 0 to GetLayerCount minus 1, so an empty list has no valid position.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.wj* GetLayerAt(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void ApplyProcessorSettings(mipl.ImageProcessor* param0, mipl.ImageProcessorSettings* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ms* GetProcessorImage(mipl.ImageProcessor* param0, std.ms* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetProcessorSource(mipl.ImageProcessor* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* RenderProcessor(mipl.ImageProcessor* param0, std.mz* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetPreviewSource(mipl.ImageProcessor* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetOriginalSource(mipl.ImageProcessor* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* MapRectToLayer(mipl.ImageProcessor* param0, mipl.lv* param1, std.wj* param2, mipl.lv param3, mipl.aam param4, mipl.NativeLayer param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.CropDescription* GetCrop(mipl.ImageProcessor* param0, mipl.CropDescription* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetCrop(mipl.ImageProcessor* param0, mipl.CropDescription* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void RenderEffects(mipl.ImageProcessor* param0, mipl.abl* param1, std.acn* param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3, mipl.AffineTransform* param4);
     
@@ -2367,109 +2387,109 @@ internal unsafe partial class Module1 {
     /// check for zero first.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetLayerCount(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.NativeLayer* GetProcessorSize(mipl.ImageProcessor* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetBaseLayer(mipl.ImageProcessor* param0, std.wj* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetPreviewMode(mipl.ImageProcessor* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetHighQuality(mipl.ImageProcessor* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetOverlayPixels(mipl.ImageProcessor* param0, mipl.OverlayPixelsType param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void InvalidateProcessor(mipl.ImageProcessor* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetLayerBlocks(mipl.ImageProcessor* param0, std.NativeBlock64* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void UpdateLayer(mipl.ImageProcessor* param0, std.wj* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="CopyMaskImage", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.MaskImage* CreateMaskImage(mipl.MaskImage* param0, mipl.MaskImage* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetLayerOriginal(mipl.ImageLayer* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.mz* GetLayerPreview(mipl.ImageLayer* param0, std.mz* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyImageReader(mipl.ImageReader* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void SetReaderThreadCount(mipl.ImageReader* param0, int param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ur* ReadImage(mipl.ImageReader* param0, std.ur* param1, std.MaxLimit* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyMagickReader(mipl.ImageMagickReader* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.ImageMagickReader* CreateMagickReader(mipl.ImageMagickReader* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool ExportImage(mipl.na* param0, mipl.ExportParameters* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool ExportImages(std.bbc* param0, mipl.ExportParameters* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.SMiplContext* CreateContext(mipl.SMiplContext* param0, std.MaxLimit* param1, std.MaxLimit* param2, mipl.SMiplContext.CameraProfilesPaths* param3, mipl.ApplicationContext* param4, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void DestroyContext(mipl.SMiplContext* param0);
     
@@ -2479,7 +2499,7 @@ internal unsafe partial class Module1 {
     /// with ERROR_INSUFFICIENT_BUFFER in the saved last error. A result of 0 means failure.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe uint GetModuleFileNameW(HINSTANCE__* param0, char* param1, uint param2);
     
@@ -2512,7 +2532,7 @@ internal unsafe partial class Module1 {
     internal static extern unsafe void ConvertUtf8(char* param0, char* param1, std.MaxLimit* param2, std.ej* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern bool IsDebuggerAttached();
@@ -2522,53 +2542,53 @@ internal unsafe partial class Module1 {
     /// and from the ErrorCode field, so check it directly.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.InitErrorCode InitializeContext(mipl.SMiplContext* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void ReleaseGlobalLocks();
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.ColorProfileHolder* GetBufferColorProfile(mipl.us* param0, std.ColorProfileHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetBufferPixelCount(mipl.us* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe mipl.lv* GetBufferBounds(mipl.us* param0, mipl.lv* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void GetMaskBytes(mipl.MaskImage* param0, std.ByteRange* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe void CreateMaskFromBytes(std.ByteRange* param0, std.wk* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe ulong GetMaskPixelCount(mipl.MaskImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static extern unsafe bool IsParameterEnabled(mipl.Parameter* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe std.uk* ReadImageTiles(mipl.ImageReader* param0, std.uk* param1, std.MaxLimit* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
     
@@ -2580,7 +2600,7 @@ internal unsafe partial class Module1 {
     /// This runs registered exit work and flushes C streams while leaving the process running.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void _cexit();
     
@@ -2590,7 +2610,7 @@ internal unsafe partial class Module1 {
     /// does not return.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void Sleep(uint param0);
     
@@ -2603,7 +2623,7 @@ internal unsafe partial class Module1 {
     internal static extern void __security_init_cookie();
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* param0);
     
@@ -2612,7 +2632,229 @@ internal unsafe partial class Module1 {
     /// return.
     /// </summary>
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    [System.Runtime.InteropServices.DllImportAttribute("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     internal static extern void terminate();
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void* hlv(ulong param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void hma(sbyte* param0, sbyte* param1, sbyte* param2, std.Allocator* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void hli(std.Buffer* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void hrl(boost.exception_detail.ErrorInfoHolder* param0, boost.exception_detail.error_info_container* param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void hrm(std.TreeNodeBase* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void hsc(std.TreeHeader* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe byte* htq(byte* param0, byte* param1, byte* param2, std.NodeAllocatorB* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void huq(std.ColorIterator* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static extern unsafe bool hvd(std.ColorIterator* param0, std.ColorIterator* param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void ibc(std.FloatBuffer* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void FreeXq(std.XmlNodeHandle* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe double* itc(double* param0, double* param1, double* param2, std.yu* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.vc* itl(std.vc* param0, std.vc* param1, std.vc* param2, std.yv* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.vd* itu(std.vd* param0, std.vd* param1, std.vd* param2, std.yw* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe float* iud(float* param0, float* param1, float* param2, std.nv* param3);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jgg(mipl.PackedBlock* param0, mipl.rx* param1, ulong param2);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jgh(float* param0, mipl.rx* param1, ulong param2);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jgi(float* param0, mipl.sb* param1, ulong param2);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jkw(std.aad* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jlu(std.wp* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void jmh(std.zn* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern void hwh();
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void DeallocateZy(std.aac* param0, std.zy* param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void DeallocateAly(std.alt* param0, std.aly* param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void kqr(std.NativeRecord* param0);
+    
+    /// <summary>
+    /// The process's one image reader; it outlives every load.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe mipl.ImageReader* GetImageReader();
+    
+    /// <summary>
+    /// Cancels the unfinished load with that id; a finished or unknown id is left alone.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void CancelImageLoad(mipl.ImageReader* param0, int param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void CancelAllImageLoads(mipl.ImageReader* param0);
+    
+    /// <summary>
+    /// Reads the file into param1 as three 32-bit floats a pixel. A size of 0 by 0 keeps the image's
+    /// own size; another size fits the image into it, keeping its aspect ratio. param5 is the id
+    /// that CancelImageLoad takes. Nothing is written to param1 unless the result is IR_OK.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe mipl.ImageReaderErrorCode ReadImageFile(mipl.ImageReader* param0, std.ur* param1, sbyte* param2, mipl.NativeLayer param3, int param4, int param5);
+    
+    /// <summary>
+    /// The processor keeps param1 without owning it: the image has to outlive the processor.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetProcessorImage(mipl.ImageProcessor* param0, mipl.na* param1);
+    
+    /// <summary>
+    /// param1 is an unmanaged void() function, called whenever the processor's output changes.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetProcessorCallback(mipl.ImageProcessor* param0, System.IntPtr param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe int GetProcessorOrientation(mipl.ImageProcessor* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetProcessorOrientation(mipl.ImageProcessor* param0, int param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetShowColdPixels(mipl.ImageProcessor* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetShowHotPixels(mipl.ImageProcessor* param0, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param1);
+    
+    /// <summary>
+    /// Drops what the processor rendered, so that its view renders anew, and calls it back.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void ClearProcessor(mipl.ImageProcessor* param0);
+    
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetTransformSettings(mipl.BaseLayer* param0, mipl.ImageTransformSettings* param1);
+    
+    /// <summary>
+    /// The effect's parameter of that name, made with value and default 0 if the effect has none.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe mipl.Parameter* AddEffectParameter(mipl.Effect* param0, std.MaxLimit* param1);
+    
+    /// <summary>
+    /// The image that the effect works in the context of; the effect keeps it without owning it.
+    /// </summary>
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void SetEffectContext(mipl.Effect* param0, mipl.na* param1);
 }

@@ -12,6 +12,11 @@ namespace MiplWrapper
         public readonly SafeColorProfileHandle FileData;
         public int FileDataLength = 0;
 
+        public ColorProfileData()
+        {
+            FileData = new SafeColorProfileHandle();
+        }
+
         // ReSharper disable once InconsistentNaming
         public void ReservedProfileInit() { }
 

@@ -8,8 +8,9 @@ using System.Runtime.InteropServices;
 
 using mipl;
 
-using MiplWrap;
-using m = MiplWrap.Module1;
+using Core;
+using Core.MiplLayers;
+using m = Module1;
 
 namespace MiplWrapper
 {
@@ -28,7 +29,7 @@ namespace MiplWrapper
 		private IConvertImageHelper _helper;
 
 		public void AddLayer(Core.MiplLayers.IMiplBaseLayer layer,
-						 Core.MiplAddLayarParameters.AddLayerParameters parameters)
+						 AddLayerParameters parameters)
 		{
 			addLayer(layer, parameters.InsertAferLayerID,
 				parameters.DoInvertCrop, parameters.ImageMappingMode, parameters.IgnoreRotation);
@@ -271,7 +272,7 @@ namespace MiplWrapper
 
 		public void setOverlayPixelsType(OverlayPixelsTypeEnum pixelsType)
 		{
-			m.luf(_imageProcessor.op_MemberSelection(), (mipl.OverlayPixelsType)pixelsType);
+			m.SetOverlayPixels(_imageProcessor.op_MemberSelection(), (mipl.OverlayPixelsType)pixelsType);
 		}
 
 		public MiplBlendMode GetBlendMode(uint idLayer)
@@ -422,7 +423,7 @@ namespace MiplWrapper
 			var layer = getLayer(_layers, idLayer);
 			if (layer == null) return null;
 
-			var orientation = (ImageOrientationEnum)m.lsv(_imageProcessor.op_MemberSelection());
+			var orientation = (ImageOrientationEnum)m.GetProcessorOrientation(_imageProcessor.op_MemberSelection());
 			return new MiplCloneAndStampController(_factory, _helper, layer, orientation);
 		}
 
@@ -438,27 +439,27 @@ namespace MiplWrapper
 
 		public void setShowColdPixels(bool showCold)
 		{
-			m.lud(_imageProcessor.op_MemberSelection(), showCold);
+			m.SetShowColdPixels(_imageProcessor.op_MemberSelection(), showCold);
 		}
 
 		public void setShowHotPixels(bool showHot)
 		{
-			m.lue(_imageProcessor.op_MemberSelection(), showHot);
+			m.SetShowHotPixels(_imageProcessor.op_MemberSelection(), showHot);
 		}
 
 		public void SetImageOrientation(ImageOrientationEnum imageOrientationEnum)
 		{
-			m.lsw(_imageProcessor.op_MemberSelection(), (int) imageOrientationEnum);
+			m.SetProcessorOrientation(_imageProcessor.op_MemberSelection(), (int) imageOrientationEnum);
 		}
 
 		public ImageOrientationEnum GetImageOrientation()
 		{
-			return (ImageOrientationEnum) m.lsv(_imageProcessor.op_MemberSelection());
+			return (ImageOrientationEnum) m.GetProcessorOrientation(_imageProcessor.op_MemberSelection());
 		}
 
 		public void fullClear()
 		{
-			m.lug(_imageProcessor.op_MemberSelection());
+			m.ClearProcessor(_imageProcessor.op_MemberSelection());
 		}
 
 		private unsafe NativeLayer* getActualSize(NativeLayer* a)

@@ -5,7 +5,7 @@ using System.Drawing;
 
 using mipl;
 
-using m = MiplWrap.Module1;
+using m = Module1;
 
 namespace MiplWrapper
 {
@@ -32,13 +32,13 @@ namespace MiplWrapper
 
 		public virtual IResult<IImageReader> CancelLoad(long id)
 		{
-			m.lum(m.lmi(), (int)id);
+			m.CancelImageLoad(m.GetImageReader(), (int)id);
 			return _factory.CreateResult<IImageReader>().SetResult(this);
 		}
 
 		public virtual IResult<IImageReader> CancelAllTasks()
 		{
-			m.lul(m.lmi());
+			m.CancelAllImageLoads(m.GetImageReader());
 			return _factory.CreateResult<IImageReader>().SetResult(this);
 		}
 

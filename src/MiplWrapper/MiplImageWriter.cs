@@ -2,8 +2,7 @@ using Core;
 using System;
 
 
-using MiplWrap;
-using m = MiplWrap.Module1;
+using m = Module1;
 
 namespace MiplWrapper
 {

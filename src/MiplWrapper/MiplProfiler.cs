@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using m = MiplWrap.Module1;
+using m = Module1;
 
 namespace MiplWrapper
 {

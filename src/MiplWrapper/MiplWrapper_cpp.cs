@@ -1,3 +1,4 @@
+using Core;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
@@ -73,6 +74,11 @@ namespace MiplWrapper
 	public class MiplColorProfile : IDisposable
 	{
 		private readonly SafeMiplProfileHandle _miplProfile;
+
+		public MiplColorProfile()
+		{
+			_miplProfile = new SafeMiplProfileHandle();
+		}
 
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -254,11 +260,23 @@ namespace MiplWrapper
 			_gcPressure = 0uL;
 		}
 
+		/// <summary>
+		/// Takes ownership of the holder and of the native image it points to.
+		/// </summary>
+		[SecurityCritical]
+		internal unsafe SafeImageDataHandle(mz* ptr)
+			: base(ownsHandle: true)
+		{
+			pPtr = ptr;
+			_gcPressure = 0uL;
+			SetHandle((IntPtr)ptr);
+		}
+
 		[SpecialName]
 		[SecurityCritical]
 		public unsafe mipl.na* op_MemberSelection()
 		{
-			return Module1.ReadOqTarget((oq*)pPtr);
+			return Module1.iww(pPtr);
 		}
 
 		public void SetGCPressure(ulong gcPressure)
@@ -302,17 +320,17 @@ namespace MiplWrapper
 		/// </summary>
 		public override unsafe uint width()
 		{
-			return (uint)Module1.lkz(_image_data.op_MemberSelection());
+			return (uint)Module1.GetImageWidth(_image_data.op_MemberSelection());
 		}
 
 		public override unsafe uint height()
 		{
-			return (uint)Module1.lky(_image_data.op_MemberSelection());
+			return (uint)Module1.GetImageHeight(_image_data.op_MemberSelection());
 		}
 
 		public override unsafe uint bytesCount()
 		{
-			return (uint)Module1.lkx(_image_data.op_MemberSelection());
+			return (uint)Module1.GetImageSize(_image_data.op_MemberSelection());
 		}
 
 		/// <summary>
@@ -325,7 +343,7 @@ namespace MiplWrapper
 
 		internal override unsafe void* getData()
 		{
-			return Module1.lla(_image_data.op_MemberSelection());
+			return Module1.GetImageBlockData(_image_data.op_MemberSelection());
 		}
 
 		[HandleProcessCorruptedStateExceptions]
@@ -352,12 +370,12 @@ namespace MiplWrapper
 
 		public virtual unsafe int GetWidth()
 		{
-			return Module1.lkz(_imageData.op_MemberSelection());
+			return Module1.GetImageWidth(_imageData.op_MemberSelection());
 		}
 
 		public virtual unsafe int GetHeight()
 		{
-			return Module1.lky(_imageData.op_MemberSelection());
+			return Module1.GetImageHeight(_imageData.op_MemberSelection());
 		}
 
 		[HandleProcessCorruptedStateExceptions]
@@ -438,17 +456,41 @@ namespace MiplWrapper
 			}
 		}
 
+		/// <summary>
+		/// Takes ownership of the holder and of the mask it points to.
+		/// </summary>
+		[SecurityCritical]
+		internal unsafe SafeImageMaskHandle(ul* ptr)
+			: base(ownsHandle: true)
+		{
+			pPtr = ptr;
+			_gcPressure = 0uL;
+			SetHandle((IntPtr)ptr);
+		}
+
 		[SpecialName]
 		[SecurityCritical]
 		public unsafe mipl.us* op_MemberSelection()
 		{
-			return Module1.ReadXcTarget((xc*)pPtr);
+			return Module1.jeo(pPtr);
 		}
 	}
 
 	public class MiplGLImageMask : MiplGLImageBase, IDisposable
 	{
 		public readonly SafeImageMaskHandle _image_data;
+
+		/// <summary>
+		/// Copies the layer's mask, so that the copy lives as long as this object.
+		/// </summary>
+		public unsafe MiplGLImageMask(MiplAdjustmentLayer layer)
+		{
+			var copy = (MaskImage*)Module1.@new((ulong)sizeof(MaskImage));
+			Module1.CreateMaskImage(copy, layer.getMask());
+			var holder = (ul*)Module1.@new(16);
+			*(MaskImage**)holder = copy;
+			_image_data = new SafeImageMaskHandle(holder);
+		}
 
 		/// <summary>
 		/// For masks, the requested size is always the actual size.
@@ -471,17 +513,17 @@ namespace MiplWrapper
 
 		public override unsafe uint width()
 		{
-			return (uint)Module1.lku(_image_data.op_MemberSelection());
+			return (uint)Module1.GetBufferWidth(_image_data.op_MemberSelection());
 		}
 
 		public override unsafe uint height()
 		{
-			return (uint)Module1.lkt(_image_data.op_MemberSelection());
+			return (uint)Module1.GetBufferHeight(_image_data.op_MemberSelection());
 		}
 
 		public override unsafe uint bytesCount()
 		{
-			return (uint)Module1.lks(_image_data.op_MemberSelection());
+			return (uint)Module1.GetBufferSize(_image_data.op_MemberSelection());
 		}
 
 		public override MiplGLTextureFormat getDataFormat()
@@ -492,7 +534,7 @@ namespace MiplWrapper
 
 		internal override unsafe void* getData()
 		{
-			return Module1.lkv(_image_data.op_MemberSelection());
+			return Module1.GetBufferData(_image_data.op_MemberSelection());
 		}
 
 		[HandleProcessCorruptedStateExceptions]
@@ -610,19 +652,19 @@ namespace MiplWrapper
 			uint height = gl_image.height();
 			void* data = gl_image.getData();
 			TextureFormat format = (TextureFormat)gl_image.getDataFormat();
-			return Module1.lny(width, height, data, format, (TextureFilter)min_filter, (TextureFilter)mag_filter);
+			return Module1.CreateTexture(width, height, data, format, (TextureFilter)min_filter, (TextureFilter)mag_filter);
 		}
 
 		public static unsafe uint CreateDynamicTexture(uint w, uint h, MiplGLTextureFormat fmt, MiplGLTextureFilter min_filter, MiplGLTextureFilter mag_filter)
 		{
 			// Null data gives only the size and format; fill the texture later through
 			// UpdateTexture.
-			return Module1.lny(w, h, null, (TextureFormat)fmt, (TextureFilter)min_filter, (TextureFilter)mag_filter);
+			return Module1.CreateTexture(w, h, null, (TextureFormat)fmt, (TextureFilter)min_filter, (TextureFilter)mag_filter);
 		}
 
 		public static void UpdateTexture(uint tex_id, uint w, uint h, uint pbo_id)
 		{
-			Module1.lnz(tex_id, w, h, pbo_id);
+			Module1.UpdateTexture(tex_id, w, h, pbo_id);
 		}
 
 		/// <summary>
@@ -634,17 +676,17 @@ namespace MiplWrapper
 			uint height = gl_image.height();
 			void* data = gl_image.getData();
 			TextureFormat format = (TextureFormat)gl_image.getDataFormat();
-			Module1.lnz(tex_id, format, ox, oy, width, height, data);
+			Module1.UpdateTexture(tex_id, format, ox, oy, width, height, data);
 		}
 
 		public static void SetTextureFilter(uint tex_id, MiplGLTextureFilter min_filter, MiplGLTextureFilter mag_filter)
 		{
-			Module1.loa(tex_id, (TextureFilter)min_filter, (TextureFilter)mag_filter);
+			Module1.SetTextureFilter(tex_id, (TextureFilter)min_filter, (TextureFilter)mag_filter);
 		}
 
 		public static uint CreatePixelBufferObject(MiplGLPixelBufferObjectType type, ulong bytes_count)
 		{
-			return Module1.lnv((PixelBufferObjectType)type, bytes_count);
+			return Module1.CreatePixelBuffer((PixelBufferObjectType)type, bytes_count);
 		}
 
 		public static unsafe void UpdatePixelBufferObject(uint pbo_id, MiplGLImage gl_image)
@@ -653,12 +695,12 @@ namespace MiplWrapper
 			// The byte count is widened from uint, so one upload carries at most uint.MaxValue
 			// bytes.
 			ulong bytesCount = gl_image.bytesCount();
-			Module1.lnw(pbo_id, data, bytesCount);
+			Module1.UploadPixelBuffer(pbo_id, data, bytesCount);
 		}
 
 		public static void DeletePixelBufferObject(uint pbo_id)
 		{
-			Module1.lnx(pbo_id);
+			Module1.DeletePixelBuffer(pbo_id);
 		}
 	}
 

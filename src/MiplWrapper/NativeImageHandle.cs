@@ -3,7 +3,7 @@ using Microsoft.Win32.SafeHandles;
 
 using mipl;
 
-using m = MiplWrap.Module1;
+using m = Module1;
 
 namespace MiplWrapper
 {

@@ -86,7 +86,7 @@ namespace msclr
 
 			private unsafe void FreeString()
 			{
-				Module1.lje(_ptr);
+				Module1.FreeMemory(_ptr);
 			}
 
 			[HandleProcessCorruptedStateExceptions]
@@ -95,7 +95,7 @@ namespace msclr
 				// Both branches end in lje on _ptr, so the string is freed on either path.
 				if (disposing)
 				{
-					Module1.lje(_ptr);
+					Module1.FreeMemory(_ptr);
 				}
 				else
 				{
@@ -162,7 +162,7 @@ namespace mipl
 		[SpecialName]
 		public static unsafe void CopyOpaqueIdentifier(OpaqueIdentifier* destination, OpaqueIdentifier* source)
 		{
-			Module1.ljq(destination, source);
+			Module1.CreateIdentifier(destination, source);
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace std
         [SpecialName]
         public unsafe static void ClearRecord(NativeBlock64* record)
         {
-            MiplWrap.Module1.kqr((NativeRecord*)record);
+            Module1.kqr((NativeRecord*)record);
         }
     }
 }

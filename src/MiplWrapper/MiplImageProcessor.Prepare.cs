@@ -1,0 +1,48 @@
+using Core;
+using mipl;
+
+using m = Module1;
+
+namespace MiplWrapper
+{
+	public unsafe partial class MiplImageProcessor
+	{
+		/// <summary>
+		/// The image an erase stroke brings back: the original, fitted into maxWidth by maxHeight.
+		/// </summary>
+		private IMiplImage prepareErase(int maxWidth, int maxHeight, bool highQuality)
+		{
+			std.mz original;
+			m.GetOriginalSource(_imageProcessorForOriginal.op_MemberSelection(), &original);
+			return prepareImage(m.iww(&original), maxWidth, maxHeight, highQuality);
+		}
+
+		/// <summary>
+		/// The image a clone & stamp stroke copies from: the processor's image with its layers,
+		/// fitted into maxWidth by maxHeight.
+		/// </summary>
+		private IMiplImage prepareCloneAndStamp(int maxWidth, int maxHeight, bool highQuality)
+		{
+			std.mz rendered;
+			m.RenderProcessor(_imageProcessor.op_MemberSelection(), &rendered, highQuality, false);
+			try
+			{
+				return prepareImage(m.iww(&rendered), maxWidth, maxHeight, highQuality);
+			}
+			finally
+			{
+				m.hzb(&rendered, 0u);
+			}
+		}
+
+		private IMiplImage prepareImage(na* image, int maxWidth, int maxHeight, bool highQuality)
+		{
+			NativeLayer size;
+			size.width = maxWidth;
+			size.height = maxHeight;
+			var prepared = (std.ur*)m.@new(16);
+			m.ResizeNativeImage(image, prepared, size, null, highQuality);
+			return new MiplImageData(_factory, _helper, (std.mz*)prepared);
+		}
+	}
+}
