@@ -1437,9 +1437,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.MaxLimit ToMaxLimit(string value)
     {
+        byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
         std.MaxLimit result;
-        result.data = (sbyte*)Marshal.StringToHGlobalAnsi(value);
-        result.size = (ulong)value.Length;
+        result.data = (sbyte*)Marshal.AllocHGlobal(bytes.Length);
+        Marshal.Copy(bytes, 0, (IntPtr)result.data, bytes.Length);
+        result.size = (ulong)bytes.Length;
         return result;
     }
 
@@ -1453,7 +1455,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe string FromMaxLimit(std.MaxLimit* value)
     {
-        string result = new string(value->data, 0, (int)value->size);
+        string result = new string(value->data, 0, (int)value->size, System.Text.Encoding.UTF8);
         DestroyMaxLimit(value);
         return result;
     }
