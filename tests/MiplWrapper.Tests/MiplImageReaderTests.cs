@@ -44,15 +44,15 @@ public class MiplImageReaderTests
 	[InlineData("one", false)]
 	[InlineData("all", false)]
 	[InlineData("other", true)]
-	public void CancelledLoadGivesNoImage(string cancel, bool loaded)
+	public async Task CancelledLoadGivesNoImage(string cancel, bool loaded)
 	{
 		var pipe = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		Process.Start("mkfifo", pipe).WaitForExit();
 		var load = Task.Run(() => _reader.OpenImage(pipe, 7).GetResult());
 		var open = Task.Run(() => new FileStream(pipe, FileMode.Open, FileAccess.Write));
-		Assert.Equal(0, Task.WaitAny(open, load));
+		Assert.Same(open, await Task.WhenAny(open, load));
 
-		using (var writer = open.Result)
+		using (var writer = await open)
 		{
 			if (cancel == "one") _reader.CancelLoad(7);
 			if (cancel == "all") _reader.CancelAllTasks();
@@ -61,7 +61,7 @@ public class MiplImageReaderTests
 			writer.Write(png, 0, png.Length);
 		}
 
-		var result = load.Result;
+		var result = await load;
 		Assert.Equal(loaded, result.ErrorCode == MiplReaderErrorCode.IR_OK);
 		Assert.Equal(!loaded, result.ErrorCode == MiplReaderErrorCode.IR_FALSE);
 		Assert.Equal(loaded, result.Image != null);
