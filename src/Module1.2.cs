@@ -87,10 +87,14 @@ internal partial class Module1
 
     internal static unsafe void CopyIteratorFromParent(std._Iterator_base12* self, std._Container_base12* _Parent)
     {
-        // A null parent leaves self unchanged rather than clearing it.
+        // A null parent disowns the current container: the link is cleared.
         if (_Parent != null)
         {
             *(void**)self = *(void**)_Parent;
+        }
+        else
+        {
+            *(void**)self = null;
         }
     }
 
