@@ -11,13 +11,13 @@ internal unsafe partial class Module1 {
     /// The fixed address lets native code keep a pointer to this value while managed code reads it.
     /// The field has to stay static and keep the same type for that pointer to remain valid.
     /// </summary>
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static d.Progress ReadProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static CrtImplementationDetails.Progress ReadProgress;
     
     /// <summary>
     /// This is separate storage from ReadProgress, so a write and a read that report at the same
     /// time do not overwrite each other's value.
     /// </summary>
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static d.Progress WriteProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static CrtImplementationDetails.Progress WriteProgress;
     
     /// <summary>
     /// Plain int with no synchronisation. A later operation can replace the value before it is
@@ -36,13 +36,13 @@ internal unsafe partial class Module1 {
     /// Export has its own fixed-address progress slot, apart from the read, write and import ones,
     /// so their values do not mix.
     /// </summary>
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static d.Progress ExportProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static CrtImplementationDetails.Progress ExportProgress;
     
     /// <summary>
     /// The same fixed-address rule as the other progress fields applies: native code may keep the
     /// field's address, so it must not move or change type.
     /// </summary>
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static d.Progress ImportProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static CrtImplementationDetails.Progress ImportProgress;
     
     /// <summary>
     /// This marks the end of the array that starts at __onexitbegin_app_domain. Each slot is typed

@@ -631,7 +631,7 @@ namespace Exiv2
 	public enum TypeId { }
 }
 
-namespace d
+namespace CrtImplementationDetails
 {
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct Progress { private long _data; }

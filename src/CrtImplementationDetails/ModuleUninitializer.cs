@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Threading;
 
-namespace d
+namespace CrtImplementationDetails
 {
 	internal class ModuleUninitializer : global::System.Collections.Stack
 	{
