@@ -7,14 +7,14 @@ using System.Threading;
 internal partial class Module1
 {
     /// <summary>
-    /// Clears CachedHandle before handing the new value to lgx.
+    /// Clears CachedHandle before handing the new value to SetLockObject.
     /// </summary>
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal static unsafe void ResetLockState(object value)
     {
 	    CachedHandle = null;
-	    lgx(value);
+	    SetLockObject(value);
     }
 
     /// <summary>
@@ -23,21 +23,21 @@ internal partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void lgx(object value)
+    internal static unsafe void SetLockObject(object value)
     {
 	    CachedHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe object lgy()
+    internal static unsafe object GetLockObject()
     {
 	    return CachedHandle == null ? null : GCHandle.FromIntPtr((IntPtr)CachedHandle).Target;
     }
 
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
-    internal static unsafe void lgz()
+    internal static unsafe void DestroyLockObject()
     {
 	    if (CachedHandle != null)
 	    {
@@ -51,8 +51,8 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasLockObject()
     {
-		// Returns true only when lgy yields a non-null object.
-		object obj = lgy();
+		// Returns true only when GetLockObject yields a non-null object.
+		object obj = GetLockObject();
 		int result;
 		if (obj == null)
 		{
@@ -84,11 +84,11 @@ internal partial class Module1
     internal static unsafe void ExitLockDepth()
     {
 	    CachedHandleCount--;
-	    // Only the exit that brings the depth back to zero reaches lgz, so every EnterLockDepth
+	    // Only the exit that brings the depth back to zero reaches DestroyLockObject, so every EnterLockDepth
 	    // needs exactly one matching ExitLockDepth.
 	    if (CachedHandleCount == 0)
 	    {
-		    lgz();
+		    DestroyLockObject();
 	    }
     }
 
@@ -96,14 +96,14 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal static unsafe void EnterMonitor()
     {
-	    Monitor.Enter(lgy());
+	    Monitor.Enter(GetLockObject());
     }
 
     [DebuggerStepThrough]
     [System.Security.SecurityCritical]
     internal static unsafe void ExitMonitor()
     {
-	    Monitor.Exit(lgy());
+	    Monitor.Exit(GetLockObject());
     }
 
     [DebuggerStepThrough]

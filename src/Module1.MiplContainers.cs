@@ -82,7 +82,7 @@ internal partial class Module1
 
     static unsafe internal double* iro(global::std.vy* self, double* _First, double* _Last, double* _Dest)
     {
-        return itc(_First, _Last, _Dest, (global::std.yu*)(self));
+        return UninitializedCopyDoubles(_First, _Last, _Dest, (global::std.yu*)(self));
     }
 
     static internal ulong irp(ulong _Count)
@@ -118,7 +118,7 @@ internal partial class Module1
 
     static unsafe internal float* isb(global::std.mc* self, float* _First, float* _Last, float* _Dest)
     {
-        return iud(_First, _Last, _Dest, (global::std.nv*)(self));
+        return UninitializedCopyFloats(_First, _Last, _Dest, (global::std.nv*)(self));
     }
 
     static unsafe internal void isc(global::std.xp* _Al, global::std.xm** _Ptr, global::std.xm** _Val)
@@ -366,14 +366,14 @@ internal partial class Module1
         return *(global::mipl.Image**)(self);
     }
 
-    static unsafe internal global::mipl.Image* iwv(global::std.ms* self)
+    static unsafe internal global::mipl.Image* GetImageHolderImage(global::std.ImageHolder* self)
     {
         return *(global::mipl.Image**)(self);
     }
 
-    static unsafe internal global::mipl.na* iww(global::std.mz* self)
+    static unsafe internal global::mipl.NativeImage* GetNativeImageHolderImage(global::std.NativeImageHolder* self)
     {
-        return *(global::mipl.na**)(self);
+        return *(global::mipl.NativeImage**)(self);
     }
 
     static unsafe internal global::mipl.ImageLayer* iwy(global::std.acn* self)
@@ -386,9 +386,9 @@ internal partial class Module1
         return *(global::mipl.BrushSetting**)(self);
     }
 
-    static unsafe internal global::mipl.na* ixd(global::std.ur* self)
+    static unsafe internal global::mipl.NativeImage* ixd(global::std.ur* self)
     {
-        return *(global::mipl.na**)(self);
+        return *(global::mipl.NativeImage**)(self);
     }
 
     static unsafe internal void ixr(global::std.acu* self)
@@ -406,12 +406,12 @@ internal partial class Module1
         return *(global::mipl.ImageLayer**)(self);
     }
 
-    static unsafe internal global::mipl.na* ixz(global::std.xh* self)
+    static unsafe internal global::mipl.NativeImage* ixz(global::std.xh* self)
     {
-        return *(global::mipl.na**)(self);
+        return *(global::mipl.NativeImage**)(self);
     }
 
-    static unsafe internal global::std.mz* iye(global::std.mz* _Arg)
+    static unsafe internal global::std.NativeImageHolder* iye(global::std.NativeImageHolder* _Arg)
     {
         return _Arg;
     }
@@ -436,7 +436,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    static unsafe internal global::std.ms* iyv(global::std.ms* _Arg)
+    static unsafe internal global::std.ImageHolder* iyv(global::std.ImageHolder* _Arg)
     {
         return _Arg;
     }
@@ -481,12 +481,12 @@ internal partial class Module1
         
     }
 
-    static unsafe internal void izt(global::std.ms* _This, global::mipl.Image* _Ptr)
+    static unsafe internal void izt(global::std.ImageHolder* _This, global::mipl.Image* _Ptr)
     {
         
     }
 
-    static unsafe internal void* izy(global::mipl.ImageMetadata* self, uint _Flags)
+    static unsafe internal void* DestroyImageMetadataDeleting(global::mipl.ImageMetadata* self, uint _Flags)
     {
         DestroyImageMetadata(self);
         if ((_Flags & 1) != 0)
@@ -516,7 +516,7 @@ internal partial class Module1
         
     }
 
-    static unsafe internal void jah(global::std.ms* _This, global::mipl.Image* _Ptr, global::std.dg _Tag)
+    static unsafe internal void jah(global::std.ImageHolder* _This, global::mipl.Image* _Ptr, global::std.dg _Tag)
     {
         
     }
@@ -550,7 +550,7 @@ internal partial class Module1
         *_Right = _Tmp;
     }
 
-    static unsafe internal void* jbn(global::mipl.na* self, uint _Flags)
+    static unsafe internal void* DestroyNativeImageDeleting(global::mipl.NativeImage* self, uint _Flags)
     {
         DestroyNativeImage(self);
         if ((_Flags & 1) != 0)
@@ -585,12 +585,12 @@ internal partial class Module1
         
     }
 
-    static unsafe internal void jby(global::std.ur* _This, global::mipl.na* _Ptr)
+    static unsafe internal void jby(global::std.ur* _This, global::mipl.NativeImage* _Ptr)
     {
         
     }
 
-    static unsafe internal void jbz(global::std.ur* _This, global::mipl.na* _Ptr, global::std.dg _Tag)
+    static unsafe internal void jbz(global::std.ur* _This, global::mipl.NativeImage* _Ptr, global::std.dg _Tag)
     {
         
     }
@@ -797,9 +797,9 @@ internal partial class Module1
         return *(global::mipl.aif**)(self);
     }
 
-    static unsafe internal global::mipl.us* jeo(global::std.ul* self)
+    static unsafe internal global::mipl.ImageBuffer* GetMaskImageHolderBuffer(global::std.MaskImageHolder* self)
     {
-        return *(global::mipl.us**)(self);
+        return *(global::mipl.ImageBuffer**)(self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -832,7 +832,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    static unsafe internal bool jfa(global::std.mz* _Left, void* _Null)
+    static unsafe internal bool jfa(global::std.NativeImageHolder* _Left, void* _Null)
     {
         return *(void**)(_Left) == null;
     }
@@ -932,7 +932,7 @@ internal partial class Module1
         return *(global::mipl.aif**)(self);
     }
 
-    static unsafe internal void* jfv(global::mipl.aif* self, uint _Flags)
+    static unsafe internal void* DestroyTileGridDeleting(global::mipl.aif* self, uint _Flags)
     {
         DestroyTileGrid(self);
         if ((_Flags & 1) != 0)
@@ -944,7 +944,7 @@ internal partial class Module1
 
     // The wrapper's handles each own one holder of a native pointer (16 bytes from @new); these
     // scalar deleting destructors free what the holder points to, then the holder itself.
-    static unsafe internal void* hfz(global::std.IteratorPair* self, uint _Flags)
+    static unsafe internal void* DestroyIteratorPairDeleting(global::std.IteratorPair* self, uint _Flags)
     {
         if ((_Flags & 1) != 0)
         {
@@ -953,7 +953,7 @@ internal partial class Module1
         return self;
     }
 
-    static unsafe internal void* hul(global::std.ColorProfileHolder* self, uint _Flags)
+    static unsafe internal void* DestroyColorProfileHolderDeleting(global::std.ColorProfileHolder* self, uint _Flags)
     {
         ClearColorProfileHolder(self);
         if ((_Flags & 1) != 0)
@@ -963,7 +963,7 @@ internal partial class Module1
         return self;
     }
 
-    static unsafe internal void* hyz(global::std.ms* self, uint _Flags)
+    static unsafe internal void* DestroyImageHolderDeleting(global::std.ImageHolder* self, uint _Flags)
     {
         if ((_Flags & 1) != 0)
         {
@@ -972,9 +972,9 @@ internal partial class Module1
         return self;
     }
 
-    static unsafe internal void* hza(global::std.ul* self, uint _Flags)
+    static unsafe internal void* DestroyMaskImageHolderDeleting(global::std.MaskImageHolder* self, uint _Flags)
     {
-        var _Ptr = (global::mipl.MaskImage*)jeo(self);
+        var _Ptr = (global::mipl.MaskImage*)GetMaskImageHolderBuffer(self);
         if (_Ptr != null)
         {
             ReleaseMaskImage(_Ptr);
@@ -987,12 +987,12 @@ internal partial class Module1
         return self;
     }
 
-    static unsafe internal void* hzb(global::std.mz* self, uint _Flags)
+    static unsafe internal void* DestroyNativeImageHolderDeleting(global::std.NativeImageHolder* self, uint _Flags)
     {
-        var _Ptr = iww(self);
+        var _Ptr = GetNativeImageHolderImage(self);
         if (_Ptr != null)
         {
-            jbn(_Ptr, 1u);
+            DestroyNativeImageDeleting(_Ptr, 1u);
         }
         if ((_Flags & 1) != 0)
         {
@@ -1001,7 +1001,7 @@ internal partial class Module1
         return self;
     }
 
-    static unsafe internal void* kqh(global::std.NativeImage* self, uint _Flags)
+    static unsafe internal void* DestroyNativeImageHandleDeleting(global::std.NativeImage* self, uint _Flags)
     {
         var _Ptr = *(void**)(self);
         if (_Ptr != null)
@@ -1231,20 +1231,20 @@ internal partial class Module1
         return _Ptr;
     }
 
-    static unsafe internal global::mipl.Parameter* jka(global::std.wp* self, ulong _Pos)
+    static unsafe internal global::mipl.Parameter* jka(global::std.ParameterList* self, ulong _Pos)
     {
         return (global::mipl.Parameter*)(*(byte**)(self) + (long)(_Pos * 136));
     }
 
-    static unsafe internal global::std.alp* jkd(global::std.wp* self, global::std.alp* _Destination)
+    static unsafe internal global::std.alp* jkd(global::std.ParameterList* self, global::std.alp* _Destination)
     {
         *(void**)(_Destination) = *(void**)(self);
         return _Destination;
     }
 
-    static unsafe internal void jke(global::std.wp* self)
+    static unsafe internal void DestroyParameterList(global::std.ParameterList* self)
     {
-        jlu(self);
+        FreeParameterList(self);
     }
 
     static unsafe internal global::std.zq* jkg(global::std.zo* self)

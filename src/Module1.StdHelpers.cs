@@ -242,7 +242,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe ulong MaxSizeEg(std.MaxLimit* self)
+    internal static unsafe ulong MaxSizeString(std.basic_string* self)
     {
         return 9223372036854775807ul;
     }
@@ -259,7 +259,7 @@ internal partial class Module1
         void* block;
         if (_Count >= 4096ul)
         {
-            block = hlv(_Count);
+            block = AllocateLargeBlock(_Count);
         }
         else if (_Count != 0ul)
         {
@@ -405,11 +405,11 @@ internal partial class Module1
             bytes = ulong.MaxValue;
         }
         void* block;
-        // Requests of 4096 bytes or more go to hlv and smaller non-zero ones to @new. The same
+        // Requests of 4096 bytes or more go to AllocateLargeBlock and smaller non-zero ones to @new. The same
         // threshold is used by every block allocator in this class.
         if (bytes >= 4096ul)
         {
-            block = hlv(bytes);
+            block = AllocateLargeBlock(bytes);
         }
         else if (bytes != 0ul)
         {
@@ -504,7 +504,7 @@ internal partial class Module1
     {
         if (_Bytes >= 4096ul)
         {
-            return hlv(_Bytes);
+            return AllocateLargeBlock(_Bytes);
         }
         if (_Bytes != 0ul)
         {
@@ -553,7 +553,7 @@ internal partial class Module1
 
     internal static unsafe void CopyBufferRangeToDest(std.Buffer* self, sbyte* _First, sbyte* _Last, sbyte* _Dest)
     {
-        hma(_First, _Last, _Dest, (std.Allocator*)self);
+        UninitializedCopySBytes(_First, _Last, _Dest, (std.Allocator*)self);
     }
 
     internal static unsafe ulong MaxSizeBuffer(std.Buffer* self)
@@ -568,10 +568,10 @@ internal partial class Module1
 
     internal static unsafe void* DestroyBufferDeleting(std.Buffer* self, uint flags)
     {
-        // hli runs unconditionally. The 24 bytes of storage are released only when bit 0 of flags
+        // FreeBuffer runs unconditionally. The 24 bytes of storage are released only when bit 0 of flags
         // is set, and all other bits are ignored. The size passed to delete must match the
         // object's allocated size.
-        hli(self);
+        FreeBuffer(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 24ul);
@@ -615,12 +615,12 @@ internal partial class Module1
 
     internal static unsafe void CopyBufferRangeWithTag(std.Buffer* self, sbyte* _First, sbyte* _Last, sbyte* _Dest, std.AllocationTag tag)
     {
-        hma(_First, _Last, _Dest, (std.Allocator*)self);
+        UninitializedCopySBytes(_First, _Last, _Dest, (std.Allocator*)self);
     }
 
     internal static unsafe void DestroyBuffer(std.Buffer* self)
     {
-        hli(self);
+        FreeBuffer(self);
     }
 
     internal static unsafe std.ListB.ListBValueType* PassListBValueTypePtr(std.ListB.ListBValueType* self)
@@ -858,7 +858,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.MaxLimit* PassMaxLimit(std.MaxLimit* _Arg)
+    internal static unsafe std.basic_string* PassBasicString(std.basic_string* _Arg)
     {
         return _Arg;
     }
@@ -880,7 +880,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTreeHolder(std.OpaqueBlock64* self)
     {
-        hrm((std.TreeNodeBase*)self);
+        FreeTreeNodes((std.TreeNodeBase*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -891,11 +891,11 @@ internal partial class Module1
         return *(void**)self != *(void**)_Right;
     }
 
-    internal static unsafe std.MaxLimit* GetTreeNodeRefValue(std.TreeNodeRef* self)
+    internal static unsafe std.basic_string* GetTreeNodeRefValue(std.TreeNodeRef* self)
     {
         // The value sits 16 bytes past the start of the node. A node at address 1000 has its value
         // at 1016.
-        return (std.MaxLimit*)(*(byte**)self + 16);
+        return (std.basic_string*)(*(byte**)self + 16);
     }
 
     internal static unsafe std.TreeNodeRef* CopyTreeHeaderToRef(std.TreeHeader* self, std.TreeNodeRef* result)
@@ -911,8 +911,8 @@ internal partial class Module1
 
     internal static unsafe boost.exception_detail.ErrorInfoHolder* AssignErrorInfoHolder(boost.exception_detail.ErrorInfoHolder* self, boost.exception_detail.ErrorInfoHolder* x)
     {
-        // The container pointer held by x is handed to hrl; x itself is not modified here.
-        hrl(self, *(boost.exception_detail.error_info_container**)x);
+        // The container pointer held by x is handed to AdoptErrorInfoContainer; x itself is not modified here.
+        AdoptErrorInfoContainer(self, *(boost.exception_detail.error_info_container**)x);
         return self;
     }
 
@@ -924,7 +924,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTreeNodeBase(std.TreeNodeBase* self)
     {
-        hrm(self);
+        FreeTreeNodes(self);
     }
 
     internal static unsafe void ReleaseNodeWrapper(std.NodeWrapper* self)
@@ -938,9 +938,9 @@ internal partial class Module1
         return *(void**)self == *(void**)_Right;
     }
 
-    internal static unsafe std.MaxLimit* GetTreeIteratorValue(std.TreeIterator* self)
+    internal static unsafe std.basic_string* GetTreeIteratorValue(std.TreeIterator* self)
     {
-        return (std.MaxLimit*)(*(byte**)self + 16);
+        return (std.basic_string*)(*(byte**)self + 16);
     }
 
     internal static unsafe std.TreeNodeRef* InitTreeNodeRef(std.TreeNodeRef* self, std.TreeNode* _Pnode, std.TreeHead* _Plist)
@@ -984,7 +984,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTreeHeader(std.TreeHeader* self)
     {
-        hsc(self);
+        FreeTreeHeader(self);
     }
 
     internal static unsafe std.TreeIterator* InitTreeIteratorFromNode(std.TreeIterator* self, std.TreeNode* _Pnode, std.TreeHead* _Plist)
@@ -1044,7 +1044,7 @@ internal partial class Module1
         void* block;
         if (_Count >= 4096ul)
         {
-            block = hlv(_Count);
+            block = AllocateLargeBlock(_Count);
         }
         else if (_Count != 0ul)
         {
@@ -1108,7 +1108,7 @@ internal partial class Module1
         byte* _Last,
         byte* _Dest)
     {
-        return htq(_First, _Last, _Dest, (std.NodeAllocatorB*)self);
+        return UninitializedCopyBytes(_First, _Last, _Dest, (std.NodeAllocatorB*)self);
     }
 
     internal static unsafe void DeallocateByteNodeHandle(std.ByteNodeHandle* _Al, std.TreeNode* _Ptr)
@@ -1120,7 +1120,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.MaxLimit* PassMaxLimitValue(std.MaxLimit* _Val)
+    internal static unsafe std.basic_string* PassBasicStringValue(std.basic_string* _Val)
     {
         return _Val;
     }
@@ -1176,7 +1176,7 @@ internal partial class Module1
 
     internal static unsafe std.ColorIterator* ResetColorIterator(std.ColorIterator* self)
     {
-        huq(self);
+        ClearColorIterator(self);
         return self;
     }
 
@@ -1189,14 +1189,14 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ColorIteratorEquals(std.ColorIterator* _Left, std.ColorIterator* _Right)
     {
-        return hvd(_Left, _Right);
+        return AreColorIteratorsEqual(_Left, _Right);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ColorIteratorNotEquals(std.ColorIterator* _Left, std.ColorIterator* _Right)
     {
         // This is always the exact negation of ColorIteratorEquals, so the two can never disagree.
-        return !hvd(_Left, _Right);
+        return !AreColorIteratorsEqual(_Left, _Right);
     }
 
     internal static unsafe std.ColorProfileHolder* PassColorProfileHolder(std.ColorProfileHolder* _Arg)
@@ -1370,7 +1370,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseFloatBuffer(std.FloatBuffer* self)
     {
-        ibc(self);
+        FreeFloatBuffer(self);
     }
 
     internal static unsafe std.BufferHandle* PassBufferHandle(std.BufferHandle* self)
@@ -1380,7 +1380,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseByteHandle(std.ByteHandle* self)
     {
-        FreeXq((std.XmlNodeHandle*)self);
+        FreeXmlNodeHandle((std.XmlNodeHandle*)self);
     }
 
     internal static unsafe Exiv2.Exifdatum* PassExifdatum(Exiv2.Exifdatum* _Val)
@@ -1437,19 +1437,19 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A string for native code, in memory of its own; FreeMaxLimit frees it.
+    /// A string for native code, in memory of its own; FreeBasicString frees it.
     /// </summary>
-    internal static unsafe std.MaxLimit ToMaxLimit(string value)
+    internal static unsafe std.basic_string ToBasicString(string value)
     {
         byte[] bytes = System.Text.Encoding.UTF8.GetBytes(value);
-        std.MaxLimit result;
+        std.basic_string result;
         result.data = (sbyte*)Marshal.AllocHGlobal(bytes.Length);
         Marshal.Copy(bytes, 0, (IntPtr)result.data, bytes.Length);
         result.size = (ulong)bytes.Length;
         return result;
     }
 
-    internal static unsafe void FreeMaxLimit(std.MaxLimit* value)
+    internal static unsafe void FreeBasicString(std.basic_string* value)
     {
         Marshal.FreeHGlobal((IntPtr)value->data);
     }
@@ -1457,10 +1457,10 @@ internal partial class Module1
     /// <summary>
     /// Reads a string that native code made, then destroys it.
     /// </summary>
-    internal static unsafe string FromMaxLimit(std.MaxLimit* value)
+    internal static unsafe string FromBasicString(std.basic_string* value)
     {
         string result = new string(value->data, 0, (int)value->size, System.Text.Encoding.UTF8);
-        DestroyMaxLimit(value);
+        DestroyBasicString(value);
         return result;
     }
 }

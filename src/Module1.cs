@@ -90,9 +90,9 @@ internal unsafe partial class Module1 {
     /// from (MiplImageProcessor.PrepareErase, PrepareCloneAndStamp); a larger one is fitted into
     /// them.
     /// </summary>
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int gby = 16384;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int MaxPreparedImageWidth = 16384;
     
-    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int gcy = 16384;
+    [System.Runtime.CompilerServices.FixedAddressValueType]internal static int MaxPreparedImageHeight = 16384;
     
     /// <summary>
     /// DecodePointer reverses EncodePointer with a secret held by the current process, so a value
@@ -730,7 +730,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* CreateRect(mipl.lv* param0, int param1, int param2, int param3, int param4);
+    internal static extern unsafe mipl.IntRect* CreateRect(mipl.IntRect* param0, int param1, int param2, int param3, int param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -746,17 +746,17 @@ internal unsafe partial class Module1 {
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool AreLimitsEqual(std.MaxLimit* param0, std.MaxLimit* param1);
+    internal static extern unsafe bool AreStringsEqual(std.basic_string* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void DestroyMaxLimit(std.MaxLimit* param0);
+    internal static extern unsafe void DestroyBasicString(std.basic_string* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.TreeHeader* CreateTreeHeader(std.TreeHeader* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.TreeHeader* CreateTreeHeader(std.TreeHeader* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -859,7 +859,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.CropDescription* CreateCropDescription(mipl.CropDescription* param0, float param1, mipl.lv param2);
+    internal static extern unsafe mipl.CropDescription* CreateCropDescription(mipl.CropDescription* param0, float param1, mipl.IntRect param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -907,17 +907,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ulong GetBufferSize(mipl.us* param0);
+    internal static extern unsafe ulong GetBufferSize(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int GetBufferWidth(mipl.us* param0);
+    internal static extern unsafe int GetBufferWidth(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int GetBufferHeight(mipl.us* param0);
+    internal static extern unsafe int GetBufferHeight(mipl.ImageBuffer* param0);
     
     /// <summary>
     /// The float pointer has no length attached. Bound reads by the width, height and stride
@@ -926,32 +926,32 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe float* GetBufferData(mipl.us* param0);
+    internal static extern unsafe float* GetBufferData(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ColorProfileHolder* GetImageColorProfile(mipl.na* param0, std.ColorProfileHolder* param1);
+    internal static extern unsafe std.ColorProfileHolder* GetImageColorProfile(mipl.NativeImage* param0, std.ColorProfileHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ulong GetImageSize(mipl.na* param0);
+    internal static extern unsafe ulong GetImageSize(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int GetImageWidth(mipl.na* param0);
+    internal static extern unsafe int GetImageWidth(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int GetImageHeight(mipl.na* param0);
+    internal static extern unsafe int GetImageHeight(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.PackedBlock* GetImageBlock(mipl.na* param0);
+    internal static extern unsafe mipl.PackedBlock* GetImageBlock(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1133,7 +1133,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.MaxLimit* ValueToString(Exiv2.Value* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.basic_string* ValueToString(Exiv2.Value* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1210,22 +1210,22 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mm* CreateSourcePointer(std.mm* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.mm* CreateSourcePointer(std.mm* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wq* CreateStringPointer(std.wq* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.wq* CreateStringPointer(std.wq* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.NativeLayer* ParseNativeLayer(mipl.NativeLayer* param0, std.MaxLimit* param1);
+    internal static extern unsafe mipl.NativeLayer* ParseNativeLayer(mipl.NativeLayer* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int ParseInteger(std.MaxLimit* param0);
+    internal static extern unsafe int ParseInteger(std.basic_string* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="CreateMaskImageOfSize", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1251,7 +1251,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.NativeLayer* GetRectSize(mipl.lv* param0, mipl.NativeLayer* param1);
+    internal static extern unsafe mipl.NativeLayer* GetRectSize(mipl.IntRect* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1331,7 +1331,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.ImageSource* CreateImageSource(mipl.ImageSource* param0, std.mz* param1, std.mm* param2);
+    internal static extern unsafe mipl.ImageSource* CreateImageSource(mipl.ImageSource* param0, std.NativeImageHolder* param1, std.mm* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1341,7 +1341,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* RenderImage(mipl.Image* param0, std.mz* param1, mipl.NativeLayer param2, mipl.lv param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
+    internal static extern unsafe std.NativeImageHolder* RenderImage(mipl.Image* param0, std.NativeImageHolder* param1, mipl.NativeLayer param2, mipl.IntRect param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1356,12 +1356,12 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.CloneAndStampController* CreateCloneController(mipl.CloneAndStampController* param0, std.mz* param1);
+    internal static extern unsafe mipl.CloneAndStampController* CreateCloneController(mipl.CloneAndStampController* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* RenderClone(mipl.CloneAndStampController* param0, std.ur* param1, mipl.aam param2, mipl.NativeLayer param3, mipl.lv param4);
+    internal static extern unsafe std.ur* RenderClone(mipl.CloneAndStampController* param0, std.ur* param1, mipl.aam param2, mipl.NativeLayer param3, mipl.IntRect param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1371,7 +1371,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetCloneSource(mipl.CloneAndStampController* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetCloneSource(mipl.CloneAndStampController* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1411,17 +1411,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetCloneSourceRect(mipl.CloneAndStampController* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetCloneSourceRect(mipl.CloneAndStampController* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetCloneTargetRect(mipl.CloneAndStampController* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetCloneTargetRect(mipl.CloneAndStampController* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ms* GetLayerImage(mipl.ImageLayer* param0, std.ms* param1);
+    internal static extern unsafe std.ImageHolder* GetLayerImage(mipl.ImageLayer* param0, std.ImageHolder* param1);
     
     /// <summary>
     /// The path has to be a null-terminated UTF-16 string. A C# string pinned with fixed provides
@@ -1511,17 +1511,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.NativeLayer* GetNativeImageSize(mipl.na* param0, mipl.NativeLayer* param1);
+    internal static extern unsafe mipl.NativeLayer* GetNativeImageSize(mipl.NativeImage* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.na* CreateNativeImage(mipl.na* param0, mipl.NativeLayer param1, std.ColorProfileHolder* param2);
+    internal static extern unsafe mipl.NativeImage* CreateNativeImage(mipl.NativeImage* param0, mipl.NativeLayer param1, std.ColorProfileHolder* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void DestroyNativeImage(mipl.na* param0);
+    internal static extern unsafe void DestroyNativeImage(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1605,17 +1605,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ulong GetBufferStride(mipl.us* param0);
+    internal static extern unsafe ulong GetBufferStride(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.NativeLayer* GetBufferDimensions(mipl.us* param0, mipl.NativeLayer* param1);
+    internal static extern unsafe mipl.NativeLayer* GetBufferDimensions(mipl.ImageBuffer* param0, mipl.NativeLayer* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ulong GetImageStride(mipl.na* param0);
+    internal static extern unsafe ulong GetImageStride(mipl.NativeImage* param0);
     
     /// <summary>
     /// The result is a 32-bit int, unlike the ulong sizes and counts elsewhere, so a value above
@@ -1629,7 +1629,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.PackedBlock* GetImageBlockData(mipl.na* param0);
+    internal static extern unsafe mipl.PackedBlock* GetImageBlockData(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1664,12 +1664,12 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetImageData(mipl.na* param0, std.ur* param1);
+    internal static extern unsafe void SetImageData(mipl.NativeImage* param0, std.ur* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ClearImage(mipl.na* param0);
+    internal static extern unsafe void ClearImage(mipl.NativeImage* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1798,7 +1798,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetLayerBounds(mipl.BaseLayer* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetLayerBounds(mipl.BaseLayer* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1833,7 +1833,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.MaxLimit* GetParameterName(mipl.Parameter* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.basic_string* GetParameterName(mipl.Parameter* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1894,7 +1894,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.akc* CreateEffect(mipl.EffectFactory* param0, std.akc* param1, std.MaxLimit* param2, std.wl* param3);
+    internal static extern unsafe std.akc* CreateEffect(mipl.EffectFactory* param0, std.akc* param1, std.basic_string* param2, std.wl* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1916,17 +1916,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.MaxLimit* GetEffectName(mipl.Effect* param0, std.MaxLimit* param1);
+    internal static extern unsafe std.basic_string* GetEffectName(mipl.Effect* param0, std.basic_string* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetEffectParameters(mipl.Effect* param0, std.wp* param1);
+    internal static extern unsafe void SetEffectParameters(mipl.Effect* param0, std.ParameterList* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wp* GetEffectParameters(mipl.Effect* param0, std.wp* param1);
+    internal static extern unsafe std.ParameterList* GetEffectParameters(mipl.Effect* param0, std.ParameterList* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1951,7 +1951,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetBaseImageBounds(mipl.BaseImage* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetBaseImageBounds(mipl.BaseImage* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1995,7 +1995,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void GetImageBytes(mipl.na* param0, std.ByteRange* param1);
+    internal static extern unsafe void GetImageBytes(mipl.NativeImage* param0, std.ByteRange* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2005,7 +2005,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ComputeImageOffset(std.mz* param0, std.mm* param1, mipl.OpaqueIdentifier* param2, float* param3, float* param4);
+    internal static extern unsafe void ComputeImageOffset(std.NativeImageHolder* param0, std.mm* param1, mipl.OpaqueIdentifier* param2, float* param3, float* param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2019,7 +2019,7 @@ internal unsafe partial class Module1 {
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool ParseCoordinates(float* param0, float* param1, std.MaxLimit* param2);
+    internal static extern unsafe bool ParseCoordinates(float* param0, float* param1, std.basic_string* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2030,17 +2030,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void GetImageScale(std.ms* param0, float* param1, float* param2);
+    internal static extern unsafe void GetImageScale(std.ImageHolder* param0, float* param1, float* param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.ImageLayer* CreateImageLayer(mipl.ImageLayer* param0, std.ms* param1);
+    internal static extern unsafe mipl.ImageLayer* CreateImageLayer(mipl.ImageLayer* param0, std.ImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetLayerSource(mipl.ImageLayer* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetLayerSource(mipl.ImageLayer* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2065,27 +2065,27 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetNativeImageBounds(mipl.na* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetNativeImageBounds(mipl.NativeImage* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wk* CreateMaskFromSource(std.wk* param0, std.mz* param1);
+    internal static extern unsafe std.wk* CreateMaskFromSource(std.wk* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* CropNativeImage(mipl.na* param0, std.ur* param1, mipl.lv param2);
+    internal static extern unsafe std.ur* CropNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.IntRect param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ResizeNativeImage(mipl.na* param0, std.ur* param1, mipl.NativeLayer param2, mipl.lv* param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
+    internal static extern unsafe std.ur* ResizeNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.NativeLayer param2, mipl.IntRect* param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ScaleNativeImage(mipl.na* param0, std.ur* param1, mipl.NativeLayer param2);
+    internal static extern unsafe std.ur* ScaleNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.NativeLayer param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2100,7 +2100,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ComputeHistogram(mipl.ImageHistogram* param0, std.mz* param1);
+    internal static extern unsafe void ComputeHistogram(mipl.ImageHistogram* param0, std.NativeImageHolder* param1);
     
     /// <summary>
     /// The byte pointer comes with no length. The native side takes the extent from the other
@@ -2119,7 +2119,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ms* GetHistogram(mipl.ImageHistogram* param0, std.ms* param1, mipl.HistogramTypeEnum param2, mipl.NativeLayer param3);
+    internal static extern unsafe std.ImageHolder* GetHistogram(mipl.ImageHistogram* param0, std.ImageHolder* param1, mipl.HistogramTypeEnum param2, mipl.NativeLayer param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2160,7 +2160,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetCropRect(mipl.CropDescription* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetCropRect(mipl.CropDescription* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2203,7 +2203,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe float* GetBufferDataPointer(mipl.us* param0);
+    internal static extern unsafe float* GetBufferDataPointer(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2256,7 +2256,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.axo* CropBuffer(mipl.us* param0, std.axo* param1, mipl.lv param2);
+    internal static extern unsafe std.axo* CropBuffer(mipl.ImageBuffer* param0, std.axo* param1, mipl.IntRect param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2340,32 +2340,32 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ms* GetProcessorImage(mipl.ImageProcessor* param0, std.ms* param1);
+    internal static extern unsafe std.ImageHolder* GetProcessorImage(mipl.ImageProcessor* param0, std.ImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetProcessorSource(mipl.ImageProcessor* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetProcessorSource(mipl.ImageProcessor* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* RenderProcessor(mipl.ImageProcessor* param0, std.mz* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
+    internal static extern unsafe std.NativeImageHolder* RenderProcessor(mipl.ImageProcessor* param0, std.NativeImageHolder* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetPreviewSource(mipl.ImageProcessor* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetPreviewSource(mipl.ImageProcessor* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetOriginalSource(mipl.ImageProcessor* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetOriginalSource(mipl.ImageProcessor* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* MapRectToLayer(mipl.ImageProcessor* param0, mipl.lv* param1, std.wj* param2, mipl.lv param3, mipl.aam param4, mipl.NativeLayer param5);
+    internal static extern unsafe mipl.IntRect* MapRectToLayer(mipl.ImageProcessor* param0, mipl.IntRect* param1, std.wj* param2, mipl.IntRect param3, mipl.aam param4, mipl.NativeLayer param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2439,12 +2439,12 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetLayerOriginal(mipl.ImageLayer* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetLayerOriginal(mipl.ImageLayer* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.mz* GetLayerPreview(mipl.ImageLayer* param0, std.mz* param1);
+    internal static extern unsafe std.NativeImageHolder* GetLayerPreview(mipl.ImageLayer* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2459,7 +2459,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ReadImage(mipl.ImageReader* param0, std.ur* param1, std.MaxLimit* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
+    internal static extern unsafe std.ur* ReadImage(mipl.ImageReader* param0, std.ur* param1, std.basic_string* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2475,7 +2475,7 @@ internal unsafe partial class Module1 {
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool ExportImage(mipl.na* param0, mipl.ExportParameters* param1);
+    internal static extern unsafe bool ExportImage(mipl.NativeImage* param0, mipl.ExportParameters* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2486,7 +2486,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.SMiplContext* CreateContext(mipl.SMiplContext* param0, std.MaxLimit* param1, std.MaxLimit* param2, mipl.SMiplContext.CameraProfilesPaths* param3, mipl.ApplicationContext* param4, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param5);
+    internal static extern unsafe mipl.SMiplContext* CreateContext(mipl.SMiplContext* param0, std.basic_string* param1, std.basic_string* param2, mipl.SMiplContext.CameraProfilesPaths* param3, mipl.ApplicationContext* param4, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2529,7 +2529,7 @@ internal unsafe partial class Module1 {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
-    internal static extern unsafe void ConvertUtf8(char* param0, char* param1, std.MaxLimit* param2, std.ej* param3);
+    internal static extern unsafe void ConvertUtf8(char* param0, char* param1, std.basic_string* param2, std.ej* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2554,17 +2554,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ColorProfileHolder* GetBufferColorProfile(mipl.us* param0, std.ColorProfileHolder* param1);
+    internal static extern unsafe std.ColorProfileHolder* GetBufferColorProfile(mipl.ImageBuffer* param0, std.ColorProfileHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ulong GetBufferPixelCount(mipl.us* param0);
+    internal static extern unsafe ulong GetBufferPixelCount(mipl.ImageBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.lv* GetBufferBounds(mipl.us* param0, mipl.lv* param1);
+    internal static extern unsafe mipl.IntRect* GetBufferBounds(mipl.ImageBuffer* param0, mipl.IntRect* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2590,7 +2590,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.uk* ReadImageTiles(mipl.ImageReader* param0, std.uk* param1, std.MaxLimit* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
+    internal static extern unsafe std.uk* ReadImageTiles(mipl.ImageReader* param0, std.uk* param1, std.basic_string* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -2639,63 +2639,63 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void* hlv(ulong param0);
+    internal static extern unsafe void* AllocateLargeBlock(ulong param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void hma(sbyte* param0, sbyte* param1, sbyte* param2, std.Allocator* param3);
+    internal static extern unsafe void UninitializedCopySBytes(sbyte* param0, sbyte* param1, sbyte* param2, std.Allocator* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void hli(std.Buffer* param0);
+    internal static extern unsafe void FreeBuffer(std.Buffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void hrl(boost.exception_detail.ErrorInfoHolder* param0, boost.exception_detail.error_info_container* param1);
+    internal static extern unsafe void AdoptErrorInfoContainer(boost.exception_detail.ErrorInfoHolder* param0, boost.exception_detail.error_info_container* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void hrm(std.TreeNodeBase* param0);
+    internal static extern unsafe void FreeTreeNodes(std.TreeNodeBase* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void hsc(std.TreeHeader* param0);
+    internal static extern unsafe void FreeTreeHeader(std.TreeHeader* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe byte* htq(byte* param0, byte* param1, byte* param2, std.NodeAllocatorB* param3);
+    internal static extern unsafe byte* UninitializedCopyBytes(byte* param0, byte* param1, byte* param2, std.NodeAllocatorB* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void huq(std.ColorIterator* param0);
+    internal static extern unsafe void ClearColorIterator(std.ColorIterator* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool hvd(std.ColorIterator* param0, std.ColorIterator* param1);
+    internal static extern unsafe bool AreColorIteratorsEqual(std.ColorIterator* param0, std.ColorIterator* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void ibc(std.FloatBuffer* param0);
+    internal static extern unsafe void FreeFloatBuffer(std.FloatBuffer* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void FreeXq(std.XmlNodeHandle* param0);
+    internal static extern unsafe void FreeXmlNodeHandle(std.XmlNodeHandle* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe double* itc(double* param0, double* param1, double* param2, std.yu* param3);
+    internal static extern unsafe double* UninitializedCopyDoubles(double* param0, double* param1, double* param2, std.yu* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2710,7 +2710,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe float* iud(float* param0, float* param1, float* param2, std.nv* param3);
+    internal static extern unsafe float* UninitializedCopyFloats(float* param0, float* param1, float* param2, std.nv* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2735,7 +2735,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void jlu(std.wp* param0);
+    internal static extern unsafe void FreeParameterList(std.ParameterList* param0);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2799,7 +2799,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetProcessorImage(mipl.ImageProcessor* param0, mipl.na* param1);
+    internal static extern unsafe void SetProcessorImage(mipl.ImageProcessor* param0, mipl.NativeImage* param1);
     
     /// <summary>
     /// param1 is an unmanaged void() function, called whenever the processor's output changes.
@@ -2848,7 +2848,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.Parameter* AddEffectParameter(mipl.Effect* param0, std.MaxLimit* param1);
+    internal static extern unsafe mipl.Parameter* AddEffectParameter(mipl.Effect* param0, std.basic_string* param1);
     
     /// <summary>
     /// The image that the effect works in the context of; the effect keeps it without owning it.
@@ -2856,5 +2856,5 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetEffectContext(mipl.Effect* param0, mipl.na* param1);
+    internal static extern unsafe void SetEffectContext(mipl.Effect* param0, mipl.NativeImage* param1);
 }

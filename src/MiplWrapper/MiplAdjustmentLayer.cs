@@ -126,8 +126,8 @@ namespace MiplWrapper
 		{
 			if (!m.HasLayerMask(op_MemberSelection())) return Rectangle.Empty;
 
-			lv bounds;
-			m.GetBufferBounds((us*)getMask(), &bounds);
+			IntRect bounds;
+			m.GetBufferBounds((ImageBuffer*)getMask(), &bounds);
 			return new Rectangle(bounds.x, bounds.y, bounds.width, bounds.height);
 		}
 
@@ -265,14 +265,14 @@ namespace MiplWrapper
 		private static std.akc createEffect(MiplEffect effect)
 		{
 			std.akc native;
-			var name = m.ToMaxLimit(effect.GetName());
+			var name = m.ToBasicString(effect.GetName());
 			try
 			{
 				m.CreateEffect(_effectFactory, &native, &name, null);
 			}
 			finally
 			{
-				m.FreeMaxLimit(&name);
+				m.FreeBasicString(&name);
 			}
 			return native;
 		}
@@ -292,31 +292,31 @@ namespace MiplWrapper
 
 		private static string getEffectName(Effect* effect)
 		{
-			std.MaxLimit name;
-			return m.FromMaxLimit(m.GetEffectName(effect, &name));
+			std.basic_string name;
+			return m.FromBasicString(m.GetEffectName(effect, &name));
 		}
 
 		private static List<IntPtr> getParameters(Effect* effect)
 		{
-			std.wp parameters;
+			std.ParameterList parameters;
 			m.GetEffectParameters(effect, &parameters);
 			var result = new List<IntPtr>();
 			for (var p = parameters.begin; p != parameters.end; p++)
 				result.Add((IntPtr)(*p));
-			m.jke(&parameters);
+			m.DestroyParameterList(&parameters);
 			return result;
 		}
 
 		private static Parameter* getParameter(Effect* effect, string nameParameter)
 		{
-			var name = m.ToMaxLimit(nameParameter);
+			var name = m.ToBasicString(nameParameter);
 			try
 			{
 				return m.AddEffectParameter(effect, &name);
 			}
 			finally
 			{
-				m.FreeMaxLimit(&name);
+				m.FreeBasicString(&name);
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace MiplWrapper
 			_layer = layer;
 			_orientation = orientation;
 
-			std.mz image;
+			std.NativeImageHolder image;
 			m.GetLayerSource((ImageLayer*)((MiplAdjustmentLayer)layer).op_MemberSelection(), &image);
 			_controller = m.CreateCloneController((CloneAndStampController*)m.@new((ulong)sizeof(CloneAndStampController)), &image);
 		}

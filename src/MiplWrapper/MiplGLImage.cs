@@ -13,11 +13,11 @@ namespace MiplWrapper
 		public unsafe MiplGLImage(MiplImageData image)
 		{
 			var source = image.getNativeImage();
-			lv bounds;
+			IntRect bounds;
 			Module1.GetNativeImageBounds(source, &bounds);
 			var copy = (std.ur*)Module1.@new(16);
 			Module1.CropNativeImage(source, copy, bounds);
-			_image_data = new SafeImageDataHandle((std.mz*)copy);
+			_image_data = new SafeImageDataHandle((std.NativeImageHolder*)copy);
 		}
 
 		/// <summary>

@@ -7,19 +7,19 @@ namespace MiplWrapper
 		/// <summary>
 		/// Takes ownership of the native image that image holds.
 		/// </summary>
-		internal MiplImageData(IResultFactory factory, IConvertImageHelper helper, std.mz* image)
+		internal MiplImageData(IResultFactory factory, IConvertImageHelper helper, std.NativeImageHolder* image)
 		{
 			_factory = factory;
 			_helper = helper;
 			_imageData = new SafeImageDataHandle(image);
 		}
 
-		internal mipl.na* getNativeImage()
+		internal mipl.NativeImage* getNativeImage()
 		{
 			return _imageData.op_MemberSelection();
 		}
 
-		private void mol()
+		private void ClearReferences()
 		{
 			_factory = null;
 			_helper = null;

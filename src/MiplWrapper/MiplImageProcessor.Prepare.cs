@@ -12,9 +12,9 @@ namespace MiplWrapper
 		/// </summary>
 		private IMiplImage prepareErase(int maxWidth, int maxHeight, bool highQuality)
 		{
-			std.mz original;
+			std.NativeImageHolder original;
 			m.GetOriginalSource(_imageProcessorForOriginal.op_MemberSelection(), &original);
-			return prepareImage(m.iww(&original), maxWidth, maxHeight, highQuality);
+			return prepareImage(m.GetNativeImageHolderImage(&original), maxWidth, maxHeight, highQuality);
 		}
 
 		/// <summary>
@@ -23,26 +23,26 @@ namespace MiplWrapper
 		/// </summary>
 		private IMiplImage prepareCloneAndStamp(int maxWidth, int maxHeight, bool highQuality)
 		{
-			std.mz rendered;
+			std.NativeImageHolder rendered;
 			m.RenderProcessor(_imageProcessor.op_MemberSelection(), &rendered, highQuality, false);
 			try
 			{
-				return prepareImage(m.iww(&rendered), maxWidth, maxHeight, highQuality);
+				return prepareImage(m.GetNativeImageHolderImage(&rendered), maxWidth, maxHeight, highQuality);
 			}
 			finally
 			{
-				m.hzb(&rendered, 0u);
+				m.DestroyNativeImageHolderDeleting(&rendered, 0u);
 			}
 		}
 
-		private IMiplImage prepareImage(na* image, int maxWidth, int maxHeight, bool highQuality)
+		private IMiplImage prepareImage(NativeImage* image, int maxWidth, int maxHeight, bool highQuality)
 		{
 			NativeLayer size;
 			size.width = maxWidth;
 			size.height = maxHeight;
 			var prepared = (std.ur*)m.@new(16);
 			m.ResizeNativeImage(image, prepared, size, null, highQuality);
-			return new MiplImageData(_factory, _helper, (std.mz*)prepared);
+			return new MiplImageData(_factory, _helper, (std.NativeImageHolder*)prepared);
 		}
 	}
 }

@@ -429,12 +429,12 @@ namespace MiplWrapper
 
 		public IMiplImage PrepareErase()
 		{
-			return prepareErase(m.gby, m.gcy, false);
+			return prepareErase(m.MaxPreparedImageWidth, m.MaxPreparedImageHeight, false);
 		}
 
 		public IMiplImage PrepareCloneAndStamp()
 		{
-			return prepareCloneAndStamp(m.gby, m.gcy, false);
+			return prepareCloneAndStamp(m.MaxPreparedImageWidth, m.MaxPreparedImageHeight, false);
 		}
 
 		public void setShowColdPixels(bool showCold)

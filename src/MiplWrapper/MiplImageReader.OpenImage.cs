@@ -48,7 +48,7 @@ namespace MiplWrapper
 
 			MiplImageData data = null;
 			if (code == ImageReaderErrorCode.IR_OK)
-				data = new MiplImageData(_factory, _helper, (std.mz*)image);
+				data = new MiplImageData(_factory, _helper, (std.NativeImageHolder*)image);
 			else
 				m.delete(image, 16);
 

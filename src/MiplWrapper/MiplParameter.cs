@@ -18,8 +18,8 @@ namespace MiplWrapper
 
 		internal MiplParameter(Parameter* parameter)
 		{
-			std.MaxLimit name;
-			_name = m.FromMaxLimit(m.GetParameterName(parameter, &name));
+			std.basic_string name;
+			_name = m.FromBasicString(m.GetParameterName(parameter, &name));
 			_value = m.GetParameterValue(parameter);
 			_default = m.GetParameterDefault(parameter);
 		}

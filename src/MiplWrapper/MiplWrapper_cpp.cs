@@ -17,7 +17,7 @@ namespace MiplWrapper
 		protected ulong _gcPressure;
 
 		/// <summary>
-		/// Same rules as SafeColorProfileHandle: a null pPtr skips hul, but the handle is still
+		/// Same rules as SafeColorProfileHandle: a null pPtr skips DestroyColorProfileHolderDeleting, but the handle is still
 		/// zeroed and the pressure dropped. The result is always true.
 		/// </summary>
 		[SecurityCritical]
@@ -29,7 +29,7 @@ namespace MiplWrapper
 				ColorProfileHolder* ptr = pPtr;
 				if (ptr != null)
 				{
-					Module1.hul(ptr, 1u);
+					Module1.DestroyColorProfileHolderDeleting(ptr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -219,7 +219,7 @@ namespace MiplWrapper
 
 	public class SafeImageDataHandle : SafeHandleZeroOrMinusOneIsInvalid
 	{
-		protected unsafe mz* pPtr;
+		protected unsafe NativeImageHolder* pPtr;
 
 		protected ulong _gcPressure;
 
@@ -229,10 +229,10 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				mz* ptr = pPtr;
+				NativeImageHolder* ptr = pPtr;
 				if (ptr != null)
 				{
-					Module1.hzb(ptr, 1u);
+					Module1.DestroyNativeImageHolderDeleting(ptr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -264,7 +264,7 @@ namespace MiplWrapper
 		/// Takes ownership of the holder and of the native image it points to.
 		/// </summary>
 		[SecurityCritical]
-		internal unsafe SafeImageDataHandle(mz* ptr)
+		internal unsafe SafeImageDataHandle(NativeImageHolder* ptr)
 			: base(ownsHandle: true)
 		{
 			pPtr = ptr;
@@ -274,9 +274,9 @@ namespace MiplWrapper
 
 		[SpecialName]
 		[SecurityCritical]
-		public unsafe mipl.na* op_MemberSelection()
+		public unsafe mipl.NativeImage* op_MemberSelection()
 		{
-			return Module1.iww(pPtr);
+			return Module1.GetNativeImageHolderImage(pPtr);
 		}
 
 		public void SetGCPressure(ulong gcPressure)
@@ -383,11 +383,11 @@ namespace MiplWrapper
 		{
 			if (disposing)
 			{
-				// mol runs before the handle is disposed; the finally still disposes the handle if
-				// mol throws.
+				// ClearReferences runs before the handle is disposed; the finally still disposes the
+				// handle if ClearReferences throws.
 				try
 				{
-					mol();
+					ClearReferences();
 				}
 				finally
 				{
@@ -405,7 +405,7 @@ namespace MiplWrapper
 
 	public class SafeImageMaskHandle : SafeHandleZeroOrMinusOneIsInvalid
 	{
-		protected unsafe ul* pPtr;
+		protected unsafe MaskImageHolder* pPtr;
 
 		protected ulong _gcPressure;
 
@@ -415,10 +415,10 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				ul* ptr = pPtr;
+				MaskImageHolder* ptr = pPtr;
 				if (ptr != null)
 				{
-					Module1.hza(ptr, 1u);
+					Module1.DestroyMaskImageHolderDeleting(ptr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -460,7 +460,7 @@ namespace MiplWrapper
 		/// Takes ownership of the holder and of the mask it points to.
 		/// </summary>
 		[SecurityCritical]
-		internal unsafe SafeImageMaskHandle(ul* ptr)
+		internal unsafe SafeImageMaskHandle(MaskImageHolder* ptr)
 			: base(ownsHandle: true)
 		{
 			pPtr = ptr;
@@ -470,9 +470,9 @@ namespace MiplWrapper
 
 		[SpecialName]
 		[SecurityCritical]
-		public unsafe mipl.us* op_MemberSelection()
+		public unsafe mipl.ImageBuffer* op_MemberSelection()
 		{
-			return Module1.jeo(pPtr);
+			return Module1.GetMaskImageHolderBuffer(pPtr);
 		}
 	}
 
@@ -487,7 +487,7 @@ namespace MiplWrapper
 		{
 			var copy = (MaskImage*)Module1.@new((ulong)sizeof(MaskImage));
 			Module1.CreateMaskImage(copy, layer.getMask());
-			var holder = (ul*)Module1.@new(16);
+			var holder = (MaskImageHolder*)Module1.@new(16);
 			*(MaskImage**)holder = copy;
 			_image_data = new SafeImageMaskHandle(holder);
 		}
@@ -712,7 +712,7 @@ namespace MiplWrapper
 
 	public class SafeMiplImageHandle : SafeHandleZeroOrMinusOneIsInvalid
 	{
-		protected unsafe ms* pPtr;
+		protected unsafe ImageHolder* pPtr;
 
 		protected ulong _gcPressure;
 
@@ -722,10 +722,10 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				ms* ptr = pPtr;
+				ImageHolder* ptr = pPtr;
 				if (ptr != null)
 				{
-					Module1.hyz(ptr, 1u);
+					Module1.DestroyImageHolderDeleting(ptr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -767,7 +767,7 @@ namespace MiplWrapper
 		[SecurityCritical]
 		public unsafe mipl.Image* op_MemberSelection()
 		{
-			return Module1.iwr((std.op*)pPtr);
+			return Module1.GetImageHolderImage(pPtr);
 		}
 	}
 }

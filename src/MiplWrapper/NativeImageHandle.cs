@@ -19,7 +19,7 @@ namespace MiplWrapper
 			{
 				if (pPtr != null)
 				{
-					m.kqh(pPtr, 1u);
+					m.DestroyNativeImageHandleDeleting(pPtr, 1u);
 				}
 
 				handle = IntPtr.Zero;	// next CloseHandle() call will have no effect

@@ -26,7 +26,7 @@ namespace MiplWrapper
                 IteratorPair* ptr = pPtr;
                 if (ptr != null)
                 {
-                    Module1.hfz(ptr, 1u);
+                    Module1.DestroyIteratorPairDeleting(ptr, 1u);
                 }
                 handle = IntPtr.Zero;
                 RemoveGCPressure();

@@ -5,7 +5,7 @@ namespace std
 {
     /// <summary>
     /// Size fixes the block at 64 bytes; managed code names only the first 8. DestroyOpaqueBlock
-    /// passes the whole block to hrm as a TreeNodeBase.
+    /// passes the whole block to FreeTreeNodes as a TreeNodeBase.
     /// </summary>
     [UnsafeValueType]
     [NativeCppClass]
@@ -18,7 +18,7 @@ namespace std
         [SpecialName]
         public static unsafe void DestroyOpaqueBlock(OpaqueBlock64* block)
         {
-            Module1.hrm((TreeNodeBase*)block);
+            Module1.FreeTreeNodes((TreeNodeBase*)block);
         }
     }
 }

@@ -81,9 +81,9 @@ namespace std
 		[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 		public struct ListBValueType { private long _data; }
 	}
-	/// <summary>A string: its chars and their count. DestroyMaxLimit frees one the stand-in made.</summary>
+	/// <summary>A string: its chars and their count. DestroyBasicString frees one the stand-in made.</summary>
 	[NativeCppClass, StructLayout(LayoutKind.Sequential)]
-	public unsafe struct MaxLimit { public sbyte* data; public ulong size; }
+	public unsafe struct basic_string { public sbyte* data; public ulong size; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct NativeImage { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -330,9 +330,9 @@ namespace std
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct mm { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct ms { private long _data; }
+	public struct ImageHolder { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct mz { private long _data; }
+	public struct NativeImageHolder { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct nv { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -344,7 +344,7 @@ namespace std
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct uk { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct ul { private long _data; }
+	public struct MaskImageHolder { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct up { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -371,9 +371,9 @@ namespace std
 	public struct wk { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct wl { private long _data; }
-	/// <summary>A list of parameters: begin and end; jke frees it.</summary>
+	/// <summary>A list of parameters: begin and end; DestroyParameterList frees it.</summary>
 	[NativeCppClass, StructLayout(LayoutKind.Sequential)]
-	public unsafe struct wp { public mipl.Parameter** begin; public mipl.Parameter** end; }
+	public unsafe struct ParameterList { public mipl.Parameter** begin; public mipl.Parameter** end; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct wq { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -520,15 +520,15 @@ namespace mipl
 	public struct aif { private long _data; }
 	/// <summary>An integer rectangle: left, top, width, height.</summary>
 	[NativeCppClass, StructLayout(LayoutKind.Sequential)]
-	public struct lv { public int x; public int y; public int width; public int height; }
+	public struct IntRect { public int x; public int y; public int width; public int height; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct na { private long _data; }
+	public struct NativeImage { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct rx { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct sb { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct us { private long _data; }
+	public struct ImageBuffer { private long _data; }
 }
 namespace boost
 {

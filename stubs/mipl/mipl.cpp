@@ -27,19 +27,19 @@
 namespace mipl
 {
 struct NativeLayer { int width; int height; };
-struct lv { int x; int y; int width; int height; };
+struct IntRect { int x; int y; int width; int height; };
 struct ImageTransformSettings { bool doInvertCrop; int imageMappingMode; bool ignoreRotation; };
 enum ImageReaderErrorCode { IR_OK, IR_NOT_SUPPORTED_FORMAT, IR_FILE_NOT_EXIST, IR_NOT_SUPPORTED_IMAGE_SIZE, IR_FALSE };
 enum TextureFormat { RGB32F, R32F };
 
-struct MaxLimit { char* data; size_t size; };
+struct basic_string { char* data; size_t size; };
 struct Holder { void* ptr; void* unused; };
 
 struct ImageProcessor;
 struct BaseLayer;
 struct Effect;
 
-// An image: three floats a pixel, row by row ("na" in Module1).
+// An image: three floats a pixel, row by row ("NativeImage" in Module1).
 struct NativeImage
 {
 	int width = 0;
@@ -47,7 +47,7 @@ struct NativeImage
 	std::vector<float> pixels;
 };
 
-// A mask: one float a pixel ("MaskImage", and "us" as a buffer).
+// A mask: one float a pixel ("MaskImage", and "ImageBuffer" as a buffer).
 struct MaskImage
 {
 	int width = 0;
@@ -127,7 +127,7 @@ EXPORT void operator_delete(void* p, unsigned long) { ::operator delete(p); }
 
 static void maskChanged(MaskImage* mask) { if (mask->owner) mask->owner->changed(); }
 
-static NativeImage* cropImage(const NativeImage* source, lv rect)
+static NativeImage* cropImage(const NativeImage* source, IntRect rect)
 {
 	int x0 = std::max(0, rect.x), y0 = std::max(0, rect.y);
 	int x1 = std::min(source->width, rect.x + rect.width), y1 = std::min(source->height, rect.y + rect.height);
@@ -249,19 +249,19 @@ EXPORT unsigned long GetImageSize(NativeImage* image) { return image->pixels.siz
 EXPORT float* GetImageBlockData(NativeImage* image) { return image->pixels.data(); }
 EXPORT void DestroyNativeImage(NativeImage* image) { image->~NativeImage(); }
 
-EXPORT lv* GetNativeImageBounds(NativeImage* image, lv* out)
+EXPORT IntRect* GetNativeImageBounds(NativeImage* image, IntRect* out)
 {
 	*out = { 0, 0, image->width, image->height };
 	return out;
 }
 
-EXPORT Holder* CropNativeImage(NativeImage* image, Holder* out, lv rect)
+EXPORT Holder* CropNativeImage(NativeImage* image, Holder* out, IntRect rect)
 {
 	out->ptr = cropImage(image, rect);
 	return out;
 }
 
-EXPORT Holder* ResizeNativeImage(NativeImage* image, Holder* out, NativeLayer size, lv* rect, bool)
+EXPORT Holder* ResizeNativeImage(NativeImage* image, Holder* out, NativeLayer size, IntRect* rect, bool)
 {
 	if (!rect)
 	{
@@ -411,7 +411,7 @@ EXPORT void InvertMask(MaskImage* mask)
 	maskChanged(mask);
 }
 
-EXPORT lv* GetBufferBounds(MaskImage* mask, lv* out)
+EXPORT IntRect* GetBufferBounds(MaskImage* mask, IntRect* out)
 {
 	*out = { 0, 0, mask->width, mask->height };
 	return out;
@@ -502,7 +502,7 @@ EXPORT CloneAndStampController* CreateCloneController(CloneAndStampController* c
 }
 
 // Effects and parameters
-static MaxLimit* toMaxLimit(const std::string& value, MaxLimit* out)
+static basic_string* toBasicString(const std::string& value, basic_string* out)
 {
 	out->data = (char*)malloc(value.size() + 1);
 	memcpy(out->data, value.c_str(), value.size() + 1);
@@ -512,7 +512,7 @@ static MaxLimit* toMaxLimit(const std::string& value, MaxLimit* out)
 
 static void effectChanged(Effect* effect) { if (effect->owner) effect->owner->changed(); }
 
-EXPORT void DestroyMaxLimit(MaxLimit* value) { free(value->data); }
+EXPORT void DestroyBasicString(basic_string* value) { free(value->data); }
 
 EXPORT EffectFactory* CreateEffectFactory()
 {
@@ -520,7 +520,7 @@ EXPORT EffectFactory* CreateEffectFactory()
 	return &factory;
 }
 
-EXPORT Holder* CreateEffect(EffectFactory*, Holder* out, MaxLimit* name, void*)
+EXPORT Holder* CreateEffect(EffectFactory*, Holder* out, basic_string* name, void*)
 {
 	auto effect = new Effect();
 	effect->name.assign(name->data, name->size);
@@ -571,7 +571,7 @@ EXPORT Holder* GetEffectAt(AdjustmentLayer* layer, Holder* out, unsigned long in
 }
 
 EXPORT unsigned long GetEffectCount(AdjustmentLayer* layer) { return layer->effects.size(); }
-EXPORT MaxLimit* GetEffectName(Effect* effect, MaxLimit* out) { return toMaxLimit(effect->name, out); }
+EXPORT basic_string* GetEffectName(Effect* effect, basic_string* out) { return toBasicString(effect->name, out); }
 
 struct ParameterList { Parameter** begin; Parameter** end; };
 
@@ -583,9 +583,9 @@ EXPORT ParameterList* GetEffectParameters(Effect* effect, ParameterList* out)
 }
 
 // Frees a list that GetEffectParameters made.
-EXPORT void jlu(ParameterList* list) { delete[] list->begin; }
+EXPORT void FreeParameterList(ParameterList* list) { delete[] list->begin; }
 
-EXPORT Parameter* AddEffectParameter(Effect* effect, MaxLimit* name)
+EXPORT Parameter* AddEffectParameter(Effect* effect, basic_string* name)
 {
 	std::string key(name->data, name->size);
 	for (auto parameter : effect->parameters)
@@ -607,5 +607,5 @@ EXPORT bool SetParameterValue(Parameter* parameter, float value)
 
 EXPORT float GetParameterValue(Parameter* parameter) { return parameter->value; }
 EXPORT float GetParameterDefault(Parameter* parameter) { return parameter->defaultValue; }
-EXPORT MaxLimit* GetParameterName(Parameter* parameter, MaxLimit* out) { return toMaxLimit(parameter->name, out); }
+EXPORT basic_string* GetParameterName(Parameter* parameter, basic_string* out) { return toBasicString(parameter->name, out); }
 EXPORT void SetEffectContext(Effect* effect, NativeImage* image) { effect->context = image; }
