@@ -52,17 +52,7 @@ internal partial class Module1
     internal static unsafe bool HasLockObject()
     {
 		// Returns true only when GetLockObject yields a non-null object.
-		object obj = GetLockObject();
-		int result;
-		if (obj == null)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return GetLockObject() != null;
     }
 
     [DebuggerStepThrough]
@@ -156,9 +146,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool flag = true;
         int num = 0;
-        if (AcquireLockFlag() == flag)
+        if (AcquireLockFlag())
         {
             // 32 entries at 8 bytes each fill the 256-byte buffer; begin equal to end marks the
             // list as empty.
@@ -175,8 +164,7 @@ internal partial class Module1
     [System.Security.SecurityCritical]
     internal static unsafe int _initatexit_app_domain()
     {
-		bool flag = true;
-		if (AcquireLockFlag() == flag)
+		if (AcquireLockFlag())
 		{
 			IntPtr buffer = Marshal.AllocHGlobal(256);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(buffer.ToPointer());

@@ -88,7 +88,7 @@ internal partial class Module1
     static internal ulong irp(ulong _Count)
     {
         ulong _Limit = _Count * 8;
-        return (2305843009213693951 < _Count) ? 18446744073709551615 : _Limit;
+        return (2305843009213693951 < _Count) ? ulong.MaxValue : _Limit;
     }
 
     static unsafe internal long irr(global::std.vc** _First, global::std.vc** _Last)

@@ -244,7 +244,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSizeString(std.basic_string* self)
     {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe ulong* MaxULongPtr(ulong* _Left, ulong* _Right)
@@ -400,7 +400,7 @@ internal partial class Module1
         // Any count above long.MaxValue would wrap when doubled in unchecked ulong arithmetic;
         // 2^63 chars would become 0 bytes and take the null path. Saturating keeps the request at
         // the largest size instead of a small or zero one.
-        if (_Count > 9223372036854775807ul)
+        if (_Count > (ulong)long.MaxValue)
         {
             bytes = ulong.MaxValue;
         }
@@ -424,7 +424,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSizeCharAllocator(std.CharAllocator* allocator)
     {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe ulong* MinULongPtr(ulong* _Left, ulong* _Right)
@@ -558,7 +558,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSizeBuffer(std.Buffer* self)
     {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe std.Allocator* PassAllocatorPtr(std.Allocator* self)
@@ -1036,7 +1036,7 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSizeByteRange(std.ByteRange* self)
     {
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe byte* AllocateNodeAllocatorBytes(std.NodeAllocatorB* self, ulong _Count)
@@ -1213,10 +1213,10 @@ internal partial class Module1
         return *(mipl.ColorProfile**)self;
     }
 
-    internal static unsafe void* DestroyColorProfile(mipl.ColorProfile* self, uint flags)
+    internal static unsafe void* DestroyColorProfileDeleting(mipl.ColorProfile* self, uint flags)
     {
-        // Same pattern with a 48-byte object: ljz always runs, and delete runs only when bit 0 of
-        // flags is set.
+        // Same pattern with a 48-byte object: DestroyColorProfile always runs, and delete runs
+        // only when bit 0 of flags is set.
         DestroyColorProfile(self);
         if ((flags & 1u) != 0u)
         {

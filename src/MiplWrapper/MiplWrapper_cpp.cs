@@ -26,10 +26,9 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				ColorProfileHolder* ptr = pPtr;
-				if (ptr != null)
+				if (pPtr != null)
 				{
-					Module1.DestroyColorProfileHolderDeleting(ptr, 1u);
+					Module1.DestroyColorProfileHolderDeleting(pPtr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -40,10 +39,9 @@ namespace MiplWrapper
 		[SecurityCritical]
 		protected void RemoveGCPressure()
 		{
-			ulong gCPressure = _gcPressure;
-			if (gCPressure > 0L)
+			if (_gcPressure > 0L)
 			{
-				GC.RemoveMemoryPressure((long)gCPressure);
+				GC.RemoveMemoryPressure((long)_gcPressure);
 			}
 			_gcPressure = 0uL;
 		}
@@ -229,10 +227,9 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				NativeImageHolder* ptr = pPtr;
-				if (ptr != null)
+				if (pPtr != null)
 				{
-					Module1.DestroyNativeImageHolderDeleting(ptr, 1u);
+					Module1.DestroyNativeImageHolderDeleting(pPtr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -243,10 +240,9 @@ namespace MiplWrapper
 		[SecurityCritical]
 		protected void RemoveGCPressure()
 		{
-			ulong gCPressure = _gcPressure;
-			if (gCPressure > 0L)
+			if (_gcPressure > 0L)
 			{
-				GC.RemoveMemoryPressure((long)gCPressure);
+				GC.RemoveMemoryPressure((long)_gcPressure);
 			}
 			_gcPressure = 0uL;
 		}
@@ -415,10 +411,9 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				MaskImageHolder* ptr = pPtr;
-				if (ptr != null)
+				if (pPtr != null)
 				{
-					Module1.DestroyMaskImageHolderDeleting(ptr, 1u);
+					Module1.DestroyMaskImageHolderDeleting(pPtr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -429,10 +424,9 @@ namespace MiplWrapper
 		[SecurityCritical]
 		protected void RemoveGCPressure()
 		{
-			ulong gCPressure = _gcPressure;
-			if (gCPressure > 0L)
+			if (_gcPressure > 0L)
 			{
-				GC.RemoveMemoryPressure((long)gCPressure);
+				GC.RemoveMemoryPressure((long)_gcPressure);
 			}
 			_gcPressure = 0uL;
 		}
@@ -722,10 +716,9 @@ namespace MiplWrapper
 		{
 			if (!IsInvalid)
 			{
-				ImageHolder* ptr = pPtr;
-				if (ptr != null)
+				if (pPtr != null)
 				{
-					Module1.DestroyImageHolderDeleting(ptr, 1u);
+					Module1.DestroyImageHolderDeleting(pPtr, 1u);
 				}
 				handle = IntPtr.Zero;
 				RemoveGCPressure();
@@ -736,10 +729,9 @@ namespace MiplWrapper
 		[SecurityCritical]
 		protected void RemoveGCPressure()
 		{
-			ulong gCPressure = _gcPressure;
-			if (gCPressure > 0L)
+			if (_gcPressure > 0L)
 			{
-				GC.RemoveMemoryPressure((long)gCPressure);
+				GC.RemoveMemoryPressure((long)_gcPressure);
 			}
 			_gcPressure = 0uL;
 		}

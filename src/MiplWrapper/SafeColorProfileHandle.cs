@@ -23,10 +23,9 @@ namespace MiplWrapper
             // reports failure.
             if (!IsInvalid)
             {
-                IteratorPair* ptr = pPtr;
-                if (ptr != null)
+                if (pPtr != null)
                 {
-                    Module1.DestroyIteratorPairDeleting(ptr, 1u);
+                    Module1.DestroyIteratorPairDeleting(pPtr, 1u);
                 }
                 handle = IntPtr.Zero;
                 RemoveGCPressure();
@@ -37,10 +36,9 @@ namespace MiplWrapper
         [SecurityCritical]
         protected void RemoveGCPressure()
         {
-            ulong gCPressure = _gcPressure;
-            if (gCPressure > 0L)
+            if (_gcPressure > 0L)
             {
-                GC.RemoveMemoryPressure((long)gCPressure);
+                GC.RemoveMemoryPressure((long)_gcPressure);
             }
             _gcPressure = 0uL;
         }

@@ -92,7 +92,7 @@ namespace msclr
 			[HandleProcessCorruptedStateExceptions]
 			protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 			{
-				// Both branches end in lje on _ptr, so the string is freed on either path.
+				// Both branches end in FreeMemory on _ptr, so the string is freed on either path.
 				if (disposing)
 				{
 					Module1.FreeMemory(_ptr);
