@@ -29,7 +29,7 @@ namespace MiplWrapper
         {
             if (disposing)
             {
-                ((IDisposable)FileData).Dispose();
+                FileData.Dispose();
             }
         }
         

@@ -25,7 +25,7 @@ namespace MiplWrapper
 
 			_imageProcessorForOriginal = new NativeImageProcessor();
 			_imageProcessor = new NativeImageProcessor();
-			_stopProccesing = new NativeImageHandle();
+			_stopProcessing = new NativeImageHandle();
 			m.SetProcessorImage(_imageProcessorForOriginal.op_MemberSelection(), image.getNativeImage());
 			m.SetProcessorImage(_imageProcessor.op_MemberSelection(), image.getNativeImage());
 

@@ -18,7 +18,7 @@ namespace MiplWrapper
 	{
 		readonly NativeImageProcessor _imageProcessorForOriginal;
 		readonly NativeImageProcessor _imageProcessor;
-		readonly NativeImageHandle _stopProccesing;
+		readonly NativeImageHandle _stopProcessing;
 		readonly NativeMask _maskCopy;
 
 		private List<LayerWrapper> _layers;
@@ -180,7 +180,7 @@ namespace MiplWrapper
 					return value;
 
 				if (layerList[i].Layer.GetId() == idPreviousLayer)
-					return (ulong)(*numInMipl);
+					return *numInMipl;
 			}
 
 			return ulong.MaxValue;
@@ -194,7 +194,7 @@ namespace MiplWrapper
 			{
 				++(*numInMipl);
 				if (layerList[i].Layer.GetId() == idParentLayer)
-					return (ulong)(*numInMipl);
+					return *numInMipl;
 
 				var value = getPositionNewLayerFirstChild(layerList[i].Child, idParentLayer, numInMipl);
 				if (value != ulong.MaxValue)
@@ -502,7 +502,7 @@ namespace MiplWrapper
 					try { _maskCopy.Dispose(); }
 					finally
 					{
-						try { _stopProccesing.Dispose(); }
+						try { _stopProcessing.Dispose(); }
 						finally
 						{
 							try { _imageProcessor.Dispose(); }

@@ -1,9 +1,6 @@
 using Core;
 using System;
 
-
-using m = Module1;
-
 namespace MiplWrapper
 {
 	public class MiplImageWriter : IImageWriter, IDisposable

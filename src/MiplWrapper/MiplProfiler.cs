@@ -1,15 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 
-using m = Module1;
-
 namespace MiplWrapper
 {
 	public unsafe class MiplProfiler
 	{
 		public static void ProfileBegin(String section)
 		{
-			Marshal.FreeHGlobal((IntPtr)Marshal.StringToHGlobalAnsi(section));
+			Marshal.FreeHGlobal(Marshal.StringToHGlobalAnsi(section));
 		}
 
 		public static void ProfileEnd()

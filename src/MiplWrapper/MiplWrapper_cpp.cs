@@ -83,7 +83,7 @@ namespace MiplWrapper
 		{
 			if (disposing)
 			{
-				((IDisposable)_miplProfile).Dispose();
+				_miplProfile.Dispose();
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace MiplWrapper
 		{
 			if (disposing)
 			{
-				((IDisposable)_image_data).Dispose();
+				_image_data.Dispose();
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace MiplWrapper
 				}
 				finally
 				{
-					((IDisposable)_imageData).Dispose();
+					_imageData.Dispose();
 				}
 			}
 		}
@@ -536,7 +536,7 @@ namespace MiplWrapper
 		{
 			if (disposing)
 			{
-				((IDisposable)_image_data).Dispose();
+				_image_data.Dispose();
 			}
 		}
 
