@@ -386,7 +386,7 @@ internal partial class Module1
         return *(global::mipl.BrushSetting**)(self);
     }
 
-    static unsafe internal global::mipl.NativeImage* ixd(global::std.ur* self)
+    static unsafe internal global::mipl.NativeImage* ixd(global::std.NativeImageOwner* self)
     {
         return *(global::mipl.NativeImage**)(self);
     }
@@ -416,7 +416,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    static unsafe internal global::std.ur* iyk(global::std.ur* _Arg)
+    static unsafe internal global::std.NativeImageOwner* iyk(global::std.NativeImageOwner* _Arg)
     {
         return _Arg;
     }
@@ -575,7 +575,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    static unsafe internal global::std.ur* jbt(global::std.ur* _Arg)
+    static unsafe internal global::std.NativeImageOwner* jbt(global::std.NativeImageOwner* _Arg)
     {
         return _Arg;
     }
@@ -585,12 +585,12 @@ internal partial class Module1
         
     }
 
-    static unsafe internal void jby(global::std.ur* _This, global::mipl.NativeImage* _Ptr)
+    static unsafe internal void jby(global::std.NativeImageOwner* _This, global::mipl.NativeImage* _Ptr)
     {
         
     }
 
-    static unsafe internal void jbz(global::std.ur* _This, global::mipl.NativeImage* _Ptr, global::std.dg _Tag)
+    static unsafe internal void jbz(global::std.NativeImageOwner* _This, global::mipl.NativeImage* _Ptr, global::std.dg _Tag)
     {
         
     }

@@ -1361,12 +1361,12 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* RenderClone(mipl.CloneAndStampController* param0, std.ur* param1, mipl.aam param2, mipl.NativeLayer param3, mipl.IntRect param4);
+    internal static extern unsafe std.NativeImageOwner* RenderClone(mipl.CloneAndStampController* param0, std.NativeImageOwner* param1, mipl.aam param2, mipl.NativeLayer param3, mipl.IntRect param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* GetCloneResult(mipl.CloneAndStampController* param0, std.ur* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2);
+    internal static extern unsafe std.NativeImageOwner* GetCloneResult(mipl.CloneAndStampController* param0, std.NativeImageOwner* param1, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1664,7 +1664,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetImageData(mipl.NativeImage* param0, std.ur* param1);
+    internal static extern unsafe void SetImageData(mipl.NativeImage* param0, std.NativeImageOwner* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2000,7 +2000,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void CreateImageFromBytes(std.ByteRange* param0, std.ur* param1);
+    internal static extern unsafe void CreateImageFromBytes(std.ByteRange* param0, std.NativeImageOwner* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2075,17 +2075,17 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* CropNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.IntRect param2);
+    internal static extern unsafe std.NativeImageOwner* CropNativeImage(mipl.NativeImage* param0, std.NativeImageOwner* param1, mipl.IntRect param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ResizeNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.NativeLayer param2, mipl.IntRect* param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
+    internal static extern unsafe std.NativeImageOwner* ResizeNativeImage(mipl.NativeImage* param0, std.NativeImageOwner* param1, mipl.NativeLayer param2, mipl.IntRect* param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ScaleNativeImage(mipl.NativeImage* param0, std.ur* param1, mipl.NativeLayer param2);
+    internal static extern unsafe std.NativeImageOwner* ScaleNativeImage(mipl.NativeImage* param0, std.NativeImageOwner* param1, mipl.NativeLayer param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2459,7 +2459,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.ur* ReadImage(mipl.ImageReader* param0, std.ur* param1, std.basic_string* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
+    internal static extern unsafe std.NativeImageOwner* ReadImage(mipl.ImageReader* param0, std.NativeImageOwner* param1, std.basic_string* param2, mipl.NativeLayer param3, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param4, std.mm* param5, std.NativeImage* param6);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2791,7 +2791,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.ImageReaderErrorCode ReadImageFile(mipl.ImageReader* param0, std.ur* param1, sbyte* param2, mipl.NativeLayer param3, int param4, int param5);
+    internal static extern unsafe mipl.ImageReaderErrorCode ReadImageFile(mipl.ImageReader* param0, std.NativeImageOwner* param1, sbyte* param2, mipl.NativeLayer param3, int param4, int param5);
     
     /// <summary>
     /// The processor keeps param1 without owning it: the image has to outlive the processor.

@@ -15,7 +15,7 @@ namespace MiplWrapper
 			var source = image.getNativeImage();
 			IntRect bounds;
 			Module1.GetNativeImageBounds(source, &bounds);
-			var copy = (std.ur*)Module1.@new(16);
+			var copy = (std.NativeImageOwner*)Module1.@new(16);
 			Module1.CropNativeImage(source, copy, bounds);
 			_image_data = new SafeImageDataHandle((std.NativeImageHolder*)copy);
 		}

@@ -40,7 +40,7 @@ namespace MiplWrapper
 			NativeLayer size;
 			size.width = maxWidth;
 			size.height = maxHeight;
-			var prepared = (std.ur*)m.@new(16);
+			var prepared = (std.NativeImageOwner*)m.@new(16);
 			m.ResizeNativeImage(image, prepared, size, null, highQuality);
 			return new MiplImageData(_factory, _helper, (std.NativeImageHolder*)prepared);
 		}

@@ -34,7 +34,7 @@ namespace MiplWrapper
 			size.width = width;
 			size.height = height;
 
-			var image = (std.ur*)m.@new(16);
+			var image = (std.NativeImageOwner*)m.@new(16);
 			var name = Marshal.StringToHGlobalAnsi(fileName);
 			ImageReaderErrorCode code;
 			try

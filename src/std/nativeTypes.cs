@@ -350,7 +350,7 @@ namespace std
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct uq { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct ur { private long _data; }
+	public struct NativeImageOwner { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct vc { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
