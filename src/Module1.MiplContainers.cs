@@ -30,7 +30,7 @@ internal partial class Module1
         *_Right = _Tmp;
     }
 
-    static unsafe internal void ird(global::std.wk* _This, global::mipl.MaskImage* _Ptr)
+    static unsafe internal void ird(global::std.MaskImageOwner* _This, global::mipl.MaskImage* _Ptr)
     {
         
     }
@@ -161,7 +161,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    static unsafe internal void isn(global::std.wk* _This, global::mipl.MaskImage* _Ptr, global::std.dg _Tag)
+    static unsafe internal void isn(global::std.MaskImageOwner* _This, global::mipl.MaskImage* _Ptr, global::std.dg _Tag)
     {
         
     }
@@ -600,7 +600,7 @@ internal partial class Module1
         return *(global::mipl.BrushController**)(self);
     }
 
-    static unsafe internal global::std.wj* jcr(global::std.wj* _Arg)
+    static unsafe internal global::std.BaseLayerHolder* jcr(global::std.BaseLayerHolder* _Arg)
     {
         return _Arg;
     }
@@ -630,7 +630,7 @@ internal partial class Module1
         
     }
 
-    static unsafe internal global::std.wj* jdc(global::std.wj* _Arg)
+    static unsafe internal global::std.BaseLayerHolder* jdc(global::std.BaseLayerHolder* _Arg)
     {
         return _Arg;
     }
@@ -1097,12 +1097,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    static unsafe internal bool jhu(global::std.wk* _Left, void* _Null)
+    static unsafe internal bool jhu(global::std.MaskImageOwner* _Left, void* _Null)
     {
         return *(void**)(_Left) == null;
     }
 
-    static unsafe internal global::mipl.MaskImage* jhv(global::std.wk* self)
+    static unsafe internal global::mipl.MaskImage* jhv(global::std.MaskImageOwner* self)
     {
         return *(global::mipl.MaskImage**)(self);
     }
@@ -1158,7 +1158,7 @@ internal partial class Module1
         return *(global::type_info**)(self);
     }
 
-    static internal global::MiplWrapper.OptionalDataEnum jjb(object data)
+    static internal global::MiplWrapper.OptionalDataEnum GetOptionalDataType(object data)
     {
         global::MiplWrapper.OptionalDataEnum OptionalDataType;
         if (data is global::System.Collections.Generic.List<float>)

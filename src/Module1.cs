@@ -1526,7 +1526,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.BrushController* CreateBrushController(mipl.BrushController* param0, std.wj* param1, mipl.NativeLayer param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
+    internal static extern unsafe mipl.BrushController* CreateBrushController(mipl.BrushController* param0, std.BaseLayerHolder* param1, mipl.NativeLayer param2, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1699,7 +1699,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void AddEffect(mipl.AdjustmentLayer* param0, std.akc* param1);
+    internal static extern unsafe void AddEffect(mipl.AdjustmentLayer* param0, std.EffectHolder* param1);
     
     /// <summary>
     /// The index is unsigned 64-bit. Casting a C# int of -1 to ulong gives 18446744073709551615, so
@@ -1709,13 +1709,13 @@ internal unsafe partial class Module1 {
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool InsertEffect(mipl.AdjustmentLayer* param0, std.akc* param1, ulong param2);
+    internal static extern unsafe bool InsertEffect(mipl.AdjustmentLayer* param0, std.EffectHolder* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static extern unsafe bool RemoveEffect(mipl.AdjustmentLayer* param0, std.akc* param1);
+    internal static extern unsafe bool RemoveEffect(mipl.AdjustmentLayer* param0, std.EffectHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1730,7 +1730,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wk* GetLayerMask(mipl.BaseLayer* param0, std.wk* param1);
+    internal static extern unsafe std.MaskImageOwner* GetLayerMask(mipl.BaseLayer* param0, std.MaskImageOwner* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1751,7 +1751,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetLayerMask(mipl.BaseLayer* param0, std.wk* param1);
+    internal static extern unsafe void SetLayerMask(mipl.BaseLayer* param0, std.MaskImageOwner* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -1894,7 +1894,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.akc* CreateEffect(mipl.EffectFactory* param0, std.akc* param1, std.basic_string* param2, std.wl* param3);
+    internal static extern unsafe std.EffectHolder* CreateEffect(mipl.EffectFactory* param0, std.EffectHolder* param1, std.basic_string* param2, std.wl* param3);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2070,7 +2070,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wk* CreateMaskFromSource(std.wk* param0, std.NativeImageHolder* param1);
+    internal static extern unsafe std.MaskImageOwner* CreateMaskFromSource(std.MaskImageOwner* param0, std.NativeImageHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2227,7 +2227,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.akc* GetEffectAt(mipl.AdjustmentLayer* param0, std.akc* param1, ulong param2);
+    internal static extern unsafe std.EffectHolder* GetEffectAt(mipl.AdjustmentLayer* param0, std.EffectHolder* param1, ulong param2);
     
     /// <summary>
     /// With a count of 0, count - 1 on ulong wraps to 18446744073709551615, so test for zero before
@@ -2308,12 +2308,12 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void InsertLayer(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
+    internal static extern unsafe void InsertLayer(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void RemoveLayer(mipl.ImageProcessor* param0, std.wj* param1);
+    internal static extern unsafe void RemoveLayer(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1);
     
     /// <summary>
     /// This follows the same unsigned-position rule as InsertLayer: -1 cast to ulong becomes
@@ -2322,7 +2322,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void MoveLayer(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
+    internal static extern unsafe void MoveLayer(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1, ulong param2);
     
     /// <summary>
     /// Valid positions run from 0 to GetLayerCount minus 1, so an empty list has no valid position.
@@ -2330,7 +2330,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe std.wj* GetLayerAt(mipl.ImageProcessor* param0, std.wj* param1, ulong param2);
+    internal static extern unsafe std.BaseLayerHolder* GetLayerAt(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1, ulong param2);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2365,7 +2365,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe mipl.IntRect* MapRectToLayer(mipl.ImageProcessor* param0, mipl.IntRect* param1, std.wj* param2, mipl.IntRect param3, mipl.aam param4, mipl.NativeLayer param5);
+    internal static extern unsafe mipl.IntRect* MapRectToLayer(mipl.ImageProcessor* param0, mipl.IntRect* param1, std.BaseLayerHolder* param2, mipl.IntRect param3, mipl.aam param4, mipl.NativeLayer param5);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2399,7 +2399,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void SetBaseLayer(mipl.ImageProcessor* param0, std.wj* param1);
+    internal static extern unsafe void SetBaseLayer(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2429,7 +2429,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void UpdateLayer(mipl.ImageProcessor* param0, std.wj* param1);
+    internal static extern unsafe void UpdateLayer(mipl.ImageProcessor* param0, std.BaseLayerHolder* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", EntryPoint="CopyMaskImage", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -2574,7 +2574,7 @@ internal unsafe partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void CreateMaskFromBytes(std.ByteRange* param0, std.wk* param1);
+    internal static extern unsafe void CreateMaskFromBytes(std.ByteRange* param0, std.MaskImageOwner* param1);
     
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     [System.Runtime.InteropServices.DllImportAttribute("mipl", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]

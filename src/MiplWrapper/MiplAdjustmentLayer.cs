@@ -168,7 +168,7 @@ namespace MiplWrapper
 		/// </summary>
 		internal MaskImage* getMask()
 		{
-			std.wk mask;
+			std.MaskImageOwner mask;
 			m.GetLayerMask(op_MemberSelection(), &mask);
 			return *(MaskImage**)&mask;
 		}
@@ -192,7 +192,7 @@ namespace MiplWrapper
 			int index = _effectIds.IndexOf(idEffect);
 			if (index < 0) return;
 
-			std.akc native;
+			std.EffectHolder native;
 			m.GetEffectAt(_layer, &native, (ulong)index);
 			m.RemoveEffect(_layer, &native);
 			_effectIds.RemoveAt(index);
@@ -233,12 +233,12 @@ namespace MiplWrapper
 		}
 
 		/// <summary>
-		/// Data of a kind that Module1.jjb does not support is not kept.
+		/// Data of a kind that Module1.GetOptionalDataType does not support is not kept.
 		/// </summary>
 		public void SetOptionalDataParameter(uint idEffect, string nameParameter, Object optionalData)
 		{
 			var effect = getEffect(idEffect);
-			if (effect == null || m.jjb(optionalData) == OptionalDataEnum.NotSupported) return;
+			if (effect == null || m.GetOptionalDataType(optionalData) == OptionalDataEnum.NotSupported) return;
 
 			getParameter(effect, nameParameter);
 			_optionalData[Tuple.Create(idEffect, nameParameter)] = optionalData;
@@ -262,9 +262,9 @@ namespace MiplWrapper
 				m.SetEffectContext(getEffectAt(i), data == null ? null : data.getNativeImage());
 		}
 
-		private static std.akc createEffect(MiplEffect effect)
+		private static std.EffectHolder createEffect(MiplEffect effect)
 		{
-			std.akc native;
+			std.EffectHolder native;
 			var name = m.ToBasicString(effect.GetName());
 			try
 			{
@@ -279,7 +279,7 @@ namespace MiplWrapper
 
 		private Effect* getEffectAt(ulong index)
 		{
-			std.akc native;
+			std.EffectHolder native;
 			m.GetEffectAt(_layer, &native, index);
 			return *(Effect**)&native;
 		}

@@ -116,9 +116,9 @@ namespace MiplWrapper
 			m.RemoveLayer(_imageProcessor.op_MemberSelection(), &holder);
 		}
 
-		private static std.wj layerHolder(IMiplBaseLayer layer)
+		private static std.BaseLayerHolder layerHolder(IMiplBaseLayer layer)
 		{
-			std.wj holder;
+			std.BaseLayerHolder holder;
 			*(BaseLayer**)&holder = ((MiplAdjustmentLayer)layer).op_MemberSelection();
 			return holder;
 		}

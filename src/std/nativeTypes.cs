@@ -247,7 +247,7 @@ namespace std
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct aio { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct akc { private long _data; }
+	public struct EffectHolder { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct akd { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -366,9 +366,9 @@ namespace std
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct wa { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct wj { private long _data; }
+	public struct BaseLayerHolder { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
-	public struct wk { private long _data; }
+	public struct MaskImageOwner { private long _data; }
 	[NativeCppClass, StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct wl { private long _data; }
 	/// <summary>A list of parameters: begin and end; DestroyParameterList frees it.</summary>
