@@ -1,12 +1,4 @@
-using System;
-using System.Data.SqlClient;
-using System.Collections.Generic;
-using System.Drawing.Drawing2D;
-using Microsoft.Win32;
-using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Windows;
 internal partial class Module1
 {
     static unsafe internal void ira(global::std.vc** _Left, global::std.vc** _Right)

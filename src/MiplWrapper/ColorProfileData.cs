@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
-using std;
 
 // ReSharper disable once CheckNamespace
 namespace MiplWrapper

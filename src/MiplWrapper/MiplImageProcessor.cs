@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
-
 
 using mipl;
 

@@ -3,8 +3,6 @@ using Core;
 using System;
 using System.Drawing;
 
-using mipl;
-
 using m = Module1;
 
 namespace MiplWrapper

@@ -1,8 +1,6 @@
 using System;
 using Microsoft.Win32.SafeHandles;
 
-using mipl;
-
 using m = Module1;
 
 namespace MiplWrapper

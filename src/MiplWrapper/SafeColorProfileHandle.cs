@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using System.Security.Permissions;
 using Microsoft.Win32.SafeHandles;
 using std;
 using System.Runtime.InteropServices;
