@@ -73,8 +73,8 @@ internal partial class Module1
     internal static unsafe void ExitLockDepth()
     {
 	    CachedHandleCount--;
-	    // Only the exit that brings the depth back to zero reaches DestroyLockObject, so every EnterLockDepth
-	    // needs exactly one matching ExitLockDepth.
+	    // Only the exit that brings the depth back to zero reaches DestroyLockObject, so every
+	    // EnterLockDepth needs exactly one matching ExitLockDepth.
 	    if (CachedHandleCount == 0)
 	    {
 		    DestroyLockObject();

@@ -405,8 +405,8 @@ internal partial class Module1
             bytes = ulong.MaxValue;
         }
         void* block;
-        // Requests of 4096 bytes or more go to AllocateLargeBlock and smaller non-zero ones to @new. The same
-        // threshold is used by every block allocator in this class.
+        // Requests of 4096 bytes or more go to AllocateLargeBlock and smaller non-zero ones to @new.
+        // The same threshold is used by every block allocator in this class.
         if (bytes >= 4096ul)
         {
             block = AllocateLargeBlock(bytes);
@@ -568,8 +568,8 @@ internal partial class Module1
 
     internal static unsafe void* DestroyBufferDeleting(std.Buffer* self, uint flags)
     {
-        // FreeBuffer runs unconditionally. The 24 bytes of storage are released only when bit 0 of flags
-        // is set, and all other bits are ignored. The size passed to delete must match the
+        // FreeBuffer runs unconditionally. The 24 bytes of storage are released only when bit 0 of
+        // flags is set, and all other bits are ignored. The size passed to delete must match the
         // object's allocated size.
         FreeBuffer(self);
         if ((flags & 1u) != 0u)
@@ -911,7 +911,8 @@ internal partial class Module1
 
     internal static unsafe boost.exception_detail.ErrorInfoHolder* AssignErrorInfoHolder(boost.exception_detail.ErrorInfoHolder* self, boost.exception_detail.ErrorInfoHolder* x)
     {
-        // The container pointer held by x is handed to AdoptErrorInfoContainer; x itself is not modified here.
+        // The container pointer held by x is handed to AdoptErrorInfoContainer; x itself is not
+        // modified here.
         AdoptErrorInfoContainer(self, *(boost.exception_detail.error_info_container**)x);
         return self;
     }

@@ -17,8 +17,8 @@ namespace MiplWrapper
 		protected ulong _gcPressure;
 
 		/// <summary>
-		/// Same rules as SafeColorProfileHandle: a null pPtr skips DestroyColorProfileHolderDeleting, but the handle is still
-		/// zeroed and the pressure dropped. The result is always true.
+		/// Same rules as SafeColorProfileHandle: a null pPtr skips DestroyColorProfileHolderDeleting,
+		/// but the handle is still zeroed and the pressure dropped. The result is always true.
 		/// </summary>
 		[SecurityCritical]
 		[return: MarshalAs(UnmanagedType.U1)]
