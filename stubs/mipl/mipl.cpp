@@ -39,7 +39,7 @@ struct ImageProcessor;
 struct BaseLayer;
 struct Effect;
 
-// An image: three floats a pixel, row by row ("NativeImage" in Module1).
+// An image: three floats a pixel, row by row.
 struct NativeImage
 {
 	int width = 0;
@@ -47,7 +47,7 @@ struct NativeImage
 	std::vector<float> pixels;
 };
 
-// A mask: one float a pixel ("MaskImage", and "ImageBuffer" as a buffer).
+// A mask: one float a pixel; Module1 reads it as an ImageBuffer too.
 struct MaskImage
 {
 	int width = 0;
