@@ -19,7 +19,7 @@ namespace MiplWrapper
 			return _imageData.op_MemberSelection();
 		}
 
-		private void ClearReferences()
+		private void clearReferences()
 		{
 			_factory = null;
 			_helper = null;

@@ -379,11 +379,11 @@ namespace MiplWrapper
 		{
 			if (disposing)
 			{
-				// ClearReferences runs before the handle is disposed; the finally still disposes the
-				// handle if ClearReferences throws.
+				// clearReferences runs before the handle is disposed; the finally still disposes the
+				// handle if clearReferences throws.
 				try
 				{
-					ClearReferences();
+					clearReferences();
 				}
 				finally
 				{
